@@ -1,0 +1,3 @@
+namespace Pocket.RALNONO.Selravel.Rendabex.RendabexNS
+{
+}
