@@ -146,9 +146,10 @@ namespace Pocket.RALNONO.Selravel.Rendabex.RendabexNS {
         /// covariance), so this is the same array and not a copy. It is null when Errormessage is
         /// null. Storing an element of another IErrormessage type through this view throws
         /// ArrayTypeMismatchException. The name differs from Errormessage only by case; keep both
-        /// distinct.
+        /// distinct. Implemented explicitly: a public member of an interface type makes
+        /// XmlSerializer throw.
         /// </summary>
-        public IErrormessage[] ErrorMessage
+        IErrormessage[] IServiceResult.ErrorMessage
         {
             get
             {

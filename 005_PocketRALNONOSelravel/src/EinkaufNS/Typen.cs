@@ -1337,11 +1337,10 @@ namespace Pocket.RALNONO.Selravel.EinkaufNS
 		/// <summary>
 		/// Read-only view of Errormessage typed as the interface array; it returns the same array
 		/// instance (array covariance), so no copy is made and a null Errormessage yields null
-		/// here. It has no XmlIgnore attribute, but XmlSerializer only serializes public read/write
-		/// members, so this getter-only property never appears on the wire and the XML still
-		/// carries just Errormessage.
+		/// here. It is implemented explicitly: a public member of an interface type makes
+		/// XmlSerializer throw, so the XML carries just Errormessage.
 		/// </summary>
-		public IErrormessage[] ErrorMessage
+		IErrormessage[] IServiceResult.ErrorMessage
 		{
 			get { return this.Errormessage; }
 		}

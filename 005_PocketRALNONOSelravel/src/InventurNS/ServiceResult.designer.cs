@@ -121,7 +121,7 @@ namespace Pocket.RALNONO.Selravel.InventurNS {
             }
         }
 
-        public IErrormessage[] ErrorMessage {
+        IErrormessage[] IServiceResult.ErrorMessage {
             get { return this.Errormessage; }
         }
     }

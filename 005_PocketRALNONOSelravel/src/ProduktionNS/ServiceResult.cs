@@ -169,10 +169,11 @@ namespace Pocket.RALNONO.Selravel.ProduktionNS {
         }
 
         /// <summary>
-        /// Exposes the same array through the interface type without copying. It has no setter, so
-        /// XmlSerializer does not serialize it, and it returns null whenever Errormessage is null.
+        /// Exposes the same array through the interface type without copying, and returns null
+        /// whenever Errormessage is null. Implemented explicitly: a public member of an interface
+        /// type makes XmlSerializer throw.
         /// </summary>
-        public IErrormessage[] ErrorMessage
+        IErrormessage[] IServiceResult.ErrorMessage
         {
             get { return this.Errormessage; }
         }

@@ -1,0 +1,26 @@
+namespace Pocket.RALNONO.Selravel.EinkaufNS {
+
+
+    /// <summary>
+    /// SOAP client for the purchasing service.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IEinkaufService", Namespace="http://tempuri.org/")]
+    public class EinkaufService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        public EinkaufService() {
+            this.Url = "http://services.example/WCF/RALNONO.Selravel/EinkaufService.svc";
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IEinkaufService/CreateBestellvorschlag", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ServiceResult CreateBestellvorschlag([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] Bestellvorschlag inBestellvorschlag, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] UserContext inUsercontext, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] out string outBestvorid) {
+            object[] results = this.Invoke("CreateBestellvorschlag", new object[] {
+                        inBestellvorschlag,
+                        inUsercontext});
+            outBestvorid = ((string)(results[1]));
+            return ((ServiceResult)(results[0]));
+        }
+    }
+}
