@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Pocket.RALNONO.Selravel;
 using Pocket.RALNONO.Selravel.BenutzerNS;
+using Pocket.RALNONO.Selravel.Selravel_App;
 
 namespace PocketGalteTo
 {
@@ -105,7 +106,7 @@ namespace PocketGalteTo
 
             if (sMsg != "")
             {
-                fError oError = new fError(sMsg, sMsg2, "Fehlermeldung");
+                fRALNONOError oError = new fRALNONOError(sMsg, sMsg2, "Fehlermeldung");
                 oError.ShowDialog();
                 // Even though the user check passed, a failed save ends the process after the
                 // error dialog.

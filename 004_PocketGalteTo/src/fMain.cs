@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Pocket.RALNONO.Selravel;
 using Pocket.RALNONO.Selravel.BenutzerNS;
+using Pocket.RALNONO.Selravel.Selravel_App;
  
 namespace PocketGalteTo
 {
@@ -36,9 +37,7 @@ namespace PocketGalteTo
             oBenutzer = null;
             // A new settings object is created before Load, so nothing from an earlier instance
             // carries over.
-            PocketGalteToTechnik.Settings = new PocketGalteToTechnikSettings();
-
-            PocketGalteToTechnik.Settings.Load("PocketGalteToTechnik");
+            PocketGalteToTechnik.Settings = Common.LoadSettings<PocketGalteToTechnikSettings>("PocketGalteToTechnik");
 
             // With no web service address, the config dialog must come first; cancelling it exits.
             if (string.IsNullOrEmpty(PocketGalteToTechnik.Settings.WebService)) //keine Einstellungen
@@ -113,7 +112,7 @@ namespace PocketGalteTo
             // Any exception above shows the error dialog and exits.
             if (sMsg != "")
             {
-                fError oError = new fError(sMsg, sMsg2, "Fehlermeldung");
+                fRALNONOError oError = new fRALNONOError(sMsg, sMsg2, "Fehlermeldung");
                 oError.ShowDialog();
                 System.Windows.Forms.Application.Exit();
             }
