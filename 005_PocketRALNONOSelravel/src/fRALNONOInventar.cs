@@ -17,6 +17,10 @@ namespace Pocket.RALNONO.Selravel
 
     private StellplatzHelper oStellplatzHelper;
 
+    private string Language { get { return Common.CurrentSetting.Language; } }
+
+    private string DecimalSeparator { get { return Common.CurrentSetting.Dezimaltrennzeichen; } }
+
     #endregion
 
     #region Constructors
