@@ -51,23 +51,40 @@ namespace Tests
             oTimer.Dispose();
         }
 
-        /// <summary>A private control or field of a form.</summary>
+        /// <summary>A private control or field of a form (or of the form class it derives from).</summary>
         public static T Feld<T>(object inForm, string inName)
         {
-            return (T)inForm.GetType().GetField(inName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(inForm);
+            return (T)Mitglied(inForm, t => t.GetField(inName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)).GetValue(inForm);
+        }
+
+        /// <summary>A private handler of a form (or of the form class it derives from).</summary>
+        static MethodInfo Methode(object inForm, string inHandler)
+        {
+            return Mitglied(inForm, t => t.GetMethod(inHandler, BindingFlags.NonPublic | BindingFlags.Instance));
+        }
+
+        /// <summary>Private members of a base class are found on that class only.</summary>
+        static M Mitglied<M>(object inForm, Func<Type, M> inSuche) where M : class
+        {
+            for (Type t = inForm.GetType(); t != null; t = t.BaseType)
+            {
+                M m = inSuche(t);
+                if (m != null) { return m; }
+            }
+            return null;
         }
 
         /// <summary>Raises a private handler such as "btLogin_Click" with empty event arguments.</summary>
         public static void Klick(object inForm, string inHandler)
         {
-            inForm.GetType().GetMethod(inHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(inForm, new object[] { null, EventArgs.Empty });
+            Methode(inForm, inHandler).Invoke(inForm, new object[] { null, EventArgs.Empty });
         }
 
         /// <summary>Types inText into a text box and presses Enter on it (its KeyPress handler).</summary>
         public static void Eingabe(object inForm, string inTextBox, string inHandler, string inText)
         {
             Feld<TextBox>(inForm, inTextBox).Text = inText;
-            inForm.GetType().GetMethod(inHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(inForm, new object[] { Feld<TextBox>(inForm, inTextBox), new KeyPressEventArgs((char)13) });
+            Methode(inForm, inHandler).Invoke(inForm, new object[] { Feld<TextBox>(inForm, inTextBox), new KeyPressEventArgs((char)13) });
         }
     }
 }

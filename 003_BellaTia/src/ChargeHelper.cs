@@ -39,7 +39,7 @@ namespace BellaTia
             }
 
             // The code is upper-cased before lookup, so the case of the scan does not matter.
-            ServiceResult sr = RendabexProxy.Try<ServiceResult>(q => q.GetCharge(edittextEdit.Text.ToUpper(), inArtikelID, inStplid, out oCharge));
+            ServiceResult sr = RendabexProxy.Try(q => q.GetCharge(edittextEdit.Text.ToUpper(), inArtikelID, inStplid, out oCharge));
             if (sr.ResultOK == false)
             {
                 // Clearing first ensures oCharge is null whenever false is returned.

@@ -43,7 +43,7 @@ namespace BellaTia
             // A wait cursor is shown while the service call is running.
             Cursor.Current = Cursors.WaitCursor;
             // The code is sent upper-cased, so lower-case scans or typing still match.
-            ServiceResult sr = RendabexProxy.Try<ServiceResult>(q => q.GetPalette(edittextEdit.Text.ToUpper(), out oPalette));
+            ServiceResult sr = RendabexProxy.Try(q => q.GetPalette(edittextEdit.Text.ToUpper(), out oPalette));
             Cursor.Current = Cursors.Default;
             if (sr.ResultOK == false)
             {

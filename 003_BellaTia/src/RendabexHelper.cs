@@ -5,10 +5,17 @@ using Pocket.RALNONO.Selravel;
 namespace BellaTia
 {
     /// <summary>
-    /// Declares no members.
+    /// Helpers for the Rendabex service results.
     /// </summary>
-    internal class RendabexHelper
+    internal static class RendabexHelper
     {
-                
+        /// <summary>
+        /// The error text of the result in the given language, as Common.GetErrorFromServiceResult
+        /// gives it.
+        /// </summary>
+        public static string GetError(this ServiceResult inServiceResult, string inLanguage)
+        {
+            return Common.GetErrorFromServiceResult(inServiceResult, inLanguage);
+        }
     }
 }

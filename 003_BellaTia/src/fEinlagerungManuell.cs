@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Pocket.RALNONO.Selravel;
 using Pocket.RALNONO.Selravel.Rendabex;
+using RendabexNS = Pocket.RALNONO.Selravel.Rendabex.RendabexNS;
 
 namespace BellaTia
 {

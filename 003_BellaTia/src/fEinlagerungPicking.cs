@@ -25,7 +25,7 @@ namespace BellaTia
             liLadelistenpositionen = new List<VkLadelistePositionMitKollonummer>();
             liPalettendaten = new List<Palattendaten>();
             oPaletteHelper = new PaletteHelper(edPalette, laInfo, BellaTiaTechnik.Settings.Language);
-            oArtikelHelper = new ArtikelHelper(edArtikel, ArtikelHelper.ArtikelEditTextart.Artikelnummer, null, null, ArtikelHelper.Masseinheitart.VK, BellaTiaTechnik.Settings.Language, laInfo);
+            oArtikelHelper = new ArtikelHelper(edArtikel, ArtikelHelper.ArtikelEditTextart.kode, null, null, ArtikelHelper.Masseinheitart.verkauf, BellaTiaTechnik.Settings.Language, laInfo);
             oChargeHelper = new ChargeHelper(edChargenr, laInfo, BellaTiaTechnik.Settings.Language);
         }
 
@@ -515,7 +515,7 @@ namespace BellaTia
 
                 Seriennummer seriennummerFromEAN = null;
                 string strSeriennummer = "";
-                ServiceResult oServiceResult = RendabexProxy.Try(q => q.GetChargeFromEAN(edArtikel.Text, out seriennummerFromEAN));
+                ServiceResult oServiceResult = RendabexProxy.Try(q => q.GetChargeFromEAN(edChargenr.Text, out seriennummerFromEAN));
                 if (oServiceResult.ResultOK)
                 {
                     if (seriennummerFromEAN != null)

@@ -1,5 +1,6 @@
 using Pocket.RALNONO.Selravel;
 using Pocket.RALNONO.Selravel.Rendabex;
+using RendabexNS = Pocket.RALNONO.Selravel.Rendabex.RendabexNS;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -112,7 +113,7 @@ namespace BellaTia
       Cursor.Current = Cursors.WaitCursor;
       // The wait cursor is set by hand because the service call blocks the UI thread until it
       // returns.
-      RendabexNS.ServiceResult serviceResult = RendabexNS.RendabexProxy.Try<RendabexNS.ServiceResult>((Func<RendabexNS.RendabexService, RendabexNS.ServiceResult>) (q => q.ErsetzenPalette(this.edPalette.Text, this.edPaletteNeu.Text)));
+      RendabexNS.ServiceResult serviceResult = RendabexNS.RendabexProxy.Try((Func<RendabexNS.RendabexService, RendabexNS.ServiceResult>) (q => q.ErsetzenPalette(this.edPalette.Text, this.edPaletteNeu.Text)));
       Cursor.Current = Cursors.Default;
       if (serviceResult.ResultOK)
         MessageBox.Show(BellaTiaTechnikText.PaletteErsetzt);

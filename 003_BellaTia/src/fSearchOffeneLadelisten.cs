@@ -56,7 +56,7 @@ namespace BellaTia
       this.liVkLadelisten = (VkLadeliste[]) null;
       this.Grid.DataSource = (object) null;
       Cursor.Current = Cursors.WaitCursor;
-      ServiceResult serviceResult = VerkaufProxy.Try<ServiceResult>((Func<Verkauf, ServiceResult>) (q => q.GetOffeneLadelisten(out this.liVkLadelisten)));
+      ServiceResult serviceResult = VerkaufProxy.Try((Func<Verkauf, ServiceResult>) (q => q.GetOffeneLadelisten(out this.liVkLadelisten)));
       Cursor.Current = Cursors.Default;
       if (!serviceResult.ResultOK)
       {

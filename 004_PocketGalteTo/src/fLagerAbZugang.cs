@@ -4,12 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Pocket.RALNONO.Selravel;
-using Pocket.RALNONO.Selravel.StammdatenNS;
 using Pocket.RALNONO.Selravel.LagerNS;
-using Pocket.RALNONO.Selravel.AuftragNS;
-using Pocket.RALNONO.Selravel.RechnungswesenNS;
-using Pocket.RALNONO.Selravel.EinkaufNS;
-using PocketGalteToTechnik;
 
 
 namespace PocketGalteTo
@@ -50,7 +45,7 @@ namespace PocketGalteTo
             //
             // Text Helper
             //
-            oArtikelHelper = new ArtikelHelper(edArtikel, ArtikelHelper.ArtikelEditTextart.ANR, edArtikelbeschreibung, edVKMasseinheit, ArtikelHelper.Masseinheitart.VK, "DE", laInfo);
+            oArtikelHelper = new ArtikelHelper(edArtikel, ArtikelHelper.ArtikelEditTextart.kode, edArtikelbeschreibung, edVKMasseinheit, ArtikelHelper.Masseinheitart.verkauf, "DE", laInfo);
 		}
         void fLagerAbZugang_Load(object sender, EventArgs e)
         {
@@ -157,7 +152,7 @@ namespace PocketGalteTo
             edMengeVerfuegbar.Text = String.Format("{1:0.#} {0}", sMasseinheit, 0);
             if (oDepotStandard != null)
             {
-                UserContext oUserContext = Common.ConvertUserContext<UserContext>(Settings.oUserContext);
+                UserContext oUserContext = Common.ConvertUserContext<UserContext>(PocketGalteToTechnik.Settings.oUserContext);
                 //
                 // Nettoverfügbarkeit ermitteln
                 //
@@ -215,7 +210,7 @@ namespace PocketGalteTo
             Lagerschablone oLagerschablone = null;
             Artikelverfuegbarkeit oArtikelverfuegbarkeit = null;
             ServiceResult oServiceResult = null;
-            UserContext oUserContext = Common.ConvertUserContext<UserContext>(Settings.oUserContext);
+            UserContext oUserContext = Common.ConvertUserContext<UserContext>(PocketGalteToTechnik.Settings.oUserContext);
             // Availability is checked only for withdrawals; receipts skip straight to the
             // template.
             if (this is fLagerAbgang)

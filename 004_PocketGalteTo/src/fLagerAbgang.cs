@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using Pocket.RALNONO.Selravel;
-using Pocket.RALNONO.Selravel.StammdatenNS;
 using Pocket.RALNONO.Selravel.LagerNS;
-using Pocket.RALNONO.Selravel.AuftragNS;
-using Pocket.RALNONO.Selravel.RechnungswesenNS;
-using Pocket.RALNONO.Selravel.EinkaufNS;
 
 
 namespace PocketGalteTo

@@ -143,7 +143,7 @@ namespace PocketGalteTo
 
         private void btnInventar_Click(object sender, EventArgs e)
         {
-            fInventur oInventur = new fInventur();
+            fRALNONOInventar oInventur = new fRALNONOInventar();
             oInventur.ShowDialog();
         }
 

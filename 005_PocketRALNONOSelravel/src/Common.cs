@@ -308,7 +308,7 @@ namespace Pocket.RALNONO.Selravel {
             return local;
         }
 
-        public static void SetFormSize(Form inSender)
+        public static void SetFormSize(this Form inSender)
         {
             // With Aufloesung 1 the form gets a fixed size of 480x640. With 2 it gets 240x295. Any
             // other value leaves it maximized.

@@ -215,6 +215,7 @@ namespace Pocket.RALNONO.Selravel
             this.edStellplatz.TabIndex = 73;
             this.edStellplatz.GotFocus += new System.EventHandler(this.edTextbox_GotFocus);
             this.edStellplatz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.edStellplatz_KeyPress);
+            this.edStellplatz.LostFocus += new System.EventHandler(this.edstellplatz_LostFocus);
             // 
             // laStellplatz
             // 

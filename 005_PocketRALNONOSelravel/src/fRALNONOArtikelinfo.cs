@@ -406,7 +406,7 @@ namespace Pocket.RALNONO.Selravel
 			this.colSeriennummer.Format = "";
 			this.colSeriennummer.FormatInfo = null;
 			this.colSeriennummer.HeaderText = "SN";
-			this.colSeriennummer.MappingName = "Seriennummer";
+			this.colSeriennummer.MappingName = "SNSeriennummer";
 			this.colSeriennummer.NullText = "";
 			// 
 			// colMenge

@@ -142,7 +142,7 @@ namespace Pocket.RALNONO.Selravel
             this.colArtikel.Format = "";
             this.colArtikel.FormatInfo = null;
             this.colArtikel.HeaderText = "Artikel";
-            this.colArtikel.MappingName = "Artikelkode";
+            this.colArtikel.MappingName = "Artkode_Hauptartikel";
             this.colArtikel.Width = 60;
             // 
             // colBeschreibung
@@ -150,7 +150,7 @@ namespace Pocket.RALNONO.Selravel
             this.colBeschreibung.Format = "";
             this.colBeschreibung.FormatInfo = null;
             this.colBeschreibung.HeaderText = "Beschreibung";
-            this.colBeschreibung.MappingName = "Artikelbeschreibung";
+            this.colBeschreibung.MappingName = "Artbezeichnung";
             this.colBeschreibung.Width = 80;
             // 
             // colSeriennummer
@@ -402,13 +402,15 @@ namespace Pocket.RALNONO.Selravel
 	                .ToArray();
 			}
 
-			Grid.DataSource = liStellplatzsummen;
+            // Only the projection below is bound: Mono's DataGrid rebuilds the columns of a table
+            // style bound before (the designer's "Stellplatzsumme[]") when the next list has none.
+			Grid.DataSource = null;
 			if(liStellplatzsummen != null)
 			{
                 // Only rows with an article are shown. Menge is formatted with at most three
                 // decimals and the unit appended, e.g. 2.5 with unit kg gives "2.5 kg" and 1.23456
                 // gives "1.235 kg". Trim drops the trailing space when the unit is empty.
-                Grid.DataSource = liStellplatzsummen.Where(q => q.Artikel != null).Select
+                var liAnzeige = liStellplatzsummen.Where(q => q.Artikel != null).Select
                     (q => new { Artkode_Hauptartikel = q.Artikel.Artkode_Hauptartikel
                                 , Artsuchtext_Hauptartikel = q.Artikel.Artsuchtext_Hauptartikel
                                 , Artbezeichnung = 
@@ -422,9 +424,11 @@ namespace Pocket.RALNONO.Selravel
                                 }).ToList();
 
 				// The DataGrid applies a table style only when its MappingName equals the type
-				// name of the bound list. The projection below is a List of an anonymous type, so
-				// the name is taken from the live data source rather than the designer value.
-				Grid.TableStyles[0].MappingName = Grid.DataSource.GetType().Name;
+				// name of the bound list. The projection above is a List of an anonymous type, so
+				// the name is taken from it rather than the designer value, before it is bound:
+				// Mono's DataGrid adds a column for every unstyled property when it changes after.
+				Grid.TableStyles[0].MappingName = liAnzeige.GetType().Name;
+				Grid.DataSource = liAnzeige;
 
 				// Anzeigen des Artikels
 				if(liStellplatzsummen.Count() > 0)

@@ -116,11 +116,11 @@ namespace SelravelServer
 
         /// <summary>
         /// One booking: the template's key decides a withdrawal (INTERNERAUSGANG), a receipt (INTERNEREINGANG)
-        /// or a transfer to the target (UMBUCHUNG). inPruefung is the name of the KontrolleVerfuegbarkeit value:
-        /// Nein books without check, Artikelnetto checks the net availability in the depot, any other the stock on the place.
+        /// or a transfer to the target (UMBUCHUNG). inPruefung: Nein and Artikelbrutto (a receipt) book without check,
+        /// Artikelnetto checks the net availability in the depot, any other the stock on the place.
         /// </summary>
         ServiceResult Buchen(string inLagerschabid, string inArtid, string inSnid, decimal inMenge, string inDepotid, string inStplid,
-            string inDepotidZiel, string inStplidZiel, string inPruefung, UserContext inUserContext)
+            string inDepotidZiel, string inStplidZiel, KontrolleVerfuegbarkeit inPruefung, UserContext inUserContext)
         {
             string[] liArten = { "INTERNERAUSGANG", "INTERNEREINGANG", "UMBUCHUNG" };
             Satz.Lagerschablone schablone = oDaten.Lagerschablonen.FirstOrDefault(q => q.Lagerschabid == inLagerschabid && liArten.Contains(q.Key));
@@ -133,9 +133,9 @@ namespace SelravelServer
             }
             ServiceResult fehler = PruefeOrt(inDepotid, inStplid) ?? (schablone.Key == "UMBUCHUNG" ? PruefeOrt(inDepotidZiel, inStplidZiel) : null);
             if (fehler != null) { return fehler; }
-            if (schablone.Key != "INTERNEREINGANG" && inPruefung != "Nein")
+            if (schablone.Key != "INTERNEREINGANG" && inPruefung != KontrolleVerfuegbarkeit.Nein && inPruefung != KontrolleVerfuegbarkeit.Artikelbrutto)
             {
-                double verfuegbar = inPruefung == "Artikelnetto" ? Netto(inArtid, inDepotid) : Menge(inArtid, inSnid, inDepotid, inStplid);
+                double verfuegbar = inPruefung == KontrolleVerfuegbarkeit.Artikelnetto ? Netto(inArtid, inDepotid) : Menge(inArtid, inSnid, inDepotid, inStplid);
                 if (menge > verfuegbar)
                 {
                     string sVerfuegbar = verfuegbar.ToString("0.###");
@@ -168,7 +168,7 @@ namespace SelravelServer
             string inDepotidZiel, string inStplidZiel, string inLagerschabid, string inBemerkung, string inBelegnr,
             KontrolleVerfuegbarkeit inCheckVerfuegbarkeit, bool inCheckVerfuegbarkeitSpecified, UserContext inUserContext, out Lagerbewegung outLagerbewegung)
         {
-            ServiceResult result = Buchen(inLagerschabid, inArtid, inSnid, inMenge, inDepotid, inStplid, inDepotidZiel, inStplidZiel, inCheckVerfuegbarkeit.ToString(), inUserContext);
+            ServiceResult result = Buchen(inLagerschabid, inArtid, inSnid, inMenge, inDepotid, inStplid, inDepotidZiel, inStplidZiel, inCheckVerfuegbarkeit, inUserContext);
             outLagerbewegung = result.ResultOK ? new Lagerbewegung() : null;
             return result;
         }
@@ -176,7 +176,7 @@ namespace SelravelServer
         public ServiceResult CreateLagerbuchungWithParameter(LagerbuchungParameter inParameter, UserContext inUserContext, out Lagerbewegung outLagerbewegung)
         {
             ServiceResult result = Buchen(inParameter.Lagerschabid, inParameter.Artid, inParameter.Snid, inParameter.Menge, inParameter.Depotid, inParameter.Stplid,
-                inParameter.Depotid_Ziel, inParameter.Stplid_Ziel, inParameter.CheckVerfuegbarkeit.ToString(), inUserContext);
+                inParameter.Depotid_Ziel, inParameter.Stplid_Ziel, inParameter.CheckVerfuegbarkeit, inUserContext);
             outLagerbewegung = result.ResultOK ? new Lagerbewegung() : null;
             return result;
         }

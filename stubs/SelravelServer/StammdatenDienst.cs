@@ -11,14 +11,14 @@ namespace SelravelServer
 
         public StammdatenDienst(Daten inDaten) { oDaten = inDaten; }
 
-        /// <summary>The article as the services send it; null for an unknown id.</summary>
+        /// <summary>The article as the services send it (having no variants, each is its own main article); null for an unknown id.</summary>
         public static Artikel Abbild(Daten inDaten, string inArtid)
         {
             return inDaten.Artikel.Where(q => q.Artid == inArtid).Select(q => new Artikel {
                 Artabc = q.Abc, Artattribut1 = q.Attribut1, Artbarcode = q.Barcode, Artbezeichnung = q.Bezeichnung, Artid = q.Artid,
                 Artikelpreise = new[] { new Artikelpreise { Preis = q.Preis } },
                 Artikeltexte = q.Texte.Select(t => new Artikeltexte { Sprid = t.Sprid, Artbezeichnungnohtml = t.Bezeichnung }).ToArray(),
-                Artkode = q.Artkode, Artseriennummer = q.Seriennummer, Artsuchtext = q.Suchtext,
+                Artkode = q.Artkode, Artkode_Hauptartikel = q.Artkode, Artseriennummer = q.Seriennummer, Artsuchtext = q.Suchtext, Artsuchtext_Hauptartikel = q.Suchtext,
                 Ekmasskode = q.Ekmasskode, Masskode = q.Masskode, Vkmasskode = q.Vkmasskode }).FirstOrDefault();
         }
 

@@ -29,6 +29,8 @@ namespace Pocket.RALNONO.Selravel.LagerNS {
         Automatisch,
         Ja,
         Nein,
+        Artikelnetto,
+        Artikelbrutto,
     }
 
     /// <remarks/>
