@@ -23,7 +23,7 @@ namespace Tests
 
         public BellaTiaTests(StandIn inStandIn) { oStandIn = inStandIn; inStandIn.Connect(); }
 
-        static string Text(object inForm, string inControl)
+        internal static string Text(object inForm, string inControl)
         {
             return Dialoge.Feld<Control>(inForm, inControl).Text;
         }
@@ -37,11 +37,11 @@ namespace Tests
         /// The menu as fMain_Load leaves it, without its dialogs: settings of the language pointed at the
         /// stand-in and saved (as the config dialog does), the texts set.
         /// </summary>
-        fMain Menue(string inSprache)
+        internal static fMain Menue(StandIn inStandIn, string inSprache)
         {
             File.Delete(SettingsDatei("BellaTiaTests"));
             BellaTiaTechnik.Settings = Common.LoadSettings<BellaTiaTechnikSettings>("BellaTiaTests");
-            BellaTiaTechnik.Settings.WebService = oStandIn.Host.BaseUrl;
+            BellaTiaTechnik.Settings.WebService = inStandIn.Host.BaseUrl;
             BellaTiaTechnik.Settings.Language = inSprache;
             BellaTiaTechnik.Settings.Save();
             fMain menue = new fMain();
@@ -54,7 +54,7 @@ namespace Tests
         /// its cancel button whatever happens, and a failure is raised once it is closed. Returns the
         /// texts of the message boxes.
         /// </summary>
-        static List<string> Bedienen(fMain inMenue, string inHandler, Action<Form, Dialoge> inSchritte)
+        internal static List<string> Bedienen(fMain inMenue, string inHandler, Action<Form, Dialoge> inSchritte)
         {
             ExceptionDispatchInfo fehler = null;
             Dialoge dialoge = null;
@@ -126,7 +126,7 @@ namespace Tests
         [Fact]
         public void EinlagernPickingBooksScansAddsAPaletteDeletesALineAndClosesTheListOnlyWhenComplete()
         {
-            fMain menue = Menue("DE");
+            fMain menue = Menue(oStandIn, "DE");
             List<string> meldungen = Bedienen(menue, "btnEinlagernPicking_Click", (f, d) =>
             {
                 Dialoge.Eingabe(f, "edLadeliste", "edLadeliste_KeyPress", "ll-2026-001");
@@ -170,7 +170,7 @@ namespace Tests
         [Fact]
         public void EinlagernManuellPutsAPaletteOfATypeOnTheBin()
         {
-            fMain menue = Menue("EN");
+            fMain menue = Menue(oStandIn, "EN");
             // A free pallet can't be freed.
             Assert.False(RendabexProxy.Try(q => q.FreibuchenPalette("PAL-0001")).ResultOK);
             List<string> meldungen = Bedienen(menue, "btnEinlagernManuell_Click", (f, d) =>
@@ -194,7 +194,7 @@ namespace Tests
         [Fact]
         public void FreibuchenPaletteAsksFreesAndRefusesAFreePalette()
         {
-            fMain menue = Menue("IT");
+            fMain menue = Menue(oStandIn, "IT");
             Assert.True(RendabexProxy.Try(q => q.EinlagerungManuell("PA1", "P1", "Rampa 1")).ResultOK);
             List<string> meldungen = Bedienen(menue, "btnFreibuchenPalette_Click", (f, d) =>
             {
@@ -215,7 +215,7 @@ namespace Tests
         [Fact]
         public void ErsetzenPaletteMovesTheLoadToAFreePaletteOnly()
         {
-            fMain menue = Menue("EN");
+            fMain menue = Menue(oStandIn, "EN");
             List<string> meldungen = Bedienen(menue, "btnErsetzenPalette_Click", (f, d) =>
             {
                 d.Antwort = DialogResult.Yes;

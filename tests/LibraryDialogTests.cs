@@ -86,9 +86,10 @@ namespace Tests
                 .Select(s => grid[z, s] is DateTime ? ((DateTime)grid[z, s]).ToString("yyyy-MM-dd") : Convert.ToString(grid[z, s])))).ToArray();
         }
 
-        static SelravelServer.Daten Daten(StandIn inStandIn, string inService)
+        /// <summary>The stand-in's data, as the service inService holds it.</summary>
+        SelravelServer.Daten Daten(string inService)
         {
-            object oDienst = Dialoge.Feld<Dictionary<string, KeyValuePair<Type, object>>>(inStandIn.Host, "diServices")[inService + ".svc"].Value;
+            object oDienst = Dialoge.Feld<Dictionary<string, KeyValuePair<Type, object>>>(oStandIn.Host, "diServices")[inService + ".svc"].Value;
             return Dialoge.Feld<SelravelServer.Daten>(oDienst, "oDaten");
         }
 
@@ -197,7 +198,7 @@ namespace Tests
                 Assert.Equal("Scan Artikel", Text(f, "laInfo"));
             });
             Assert.Equal(new[] { "Bestellvorschlag gebucht" }, meldungen);
-            SelravelServer.Satz.Bestellvorschlag oVorschlag = Daten(oStandIn, "EinkaufService").Bestellvorschlaege.Single();
+            SelravelServer.Satz.Bestellvorschlag oVorschlag = Daten("EinkaufService").Bestellvorschlaege.Single();
             Assert.Equal("A1 24 dringend U1", string.Join(" ", oVorschlag.Artid, oVorschlag.Menge, oVorschlag.Bemerkung, oVorschlag.UserID));
         }
 
@@ -231,7 +232,7 @@ namespace Tests
                 Assert.Equal(new[] { "INV2026", "" }, new[] { Text(f, "edInventarkode"), Text(f, "edArtikel") });
             });
             Assert.Equal(new[] { "Gespeichert" }, meldungen);
-            SelravelServer.Satz.Zaehlung oZaehlung = Daten(oStandIn, "Inventur").Zaehlungen.Single();
+            SelravelServer.Satz.Zaehlung oZaehlung = Daten("Inventur").Zaehlungen.Single();
             Assert.Equal("I1 A2 SN1 SN-0001 S1 1 U1 " + DateTime.Today.ToString("d"), string.Join(" ", oZaehlung.Lagerinvid, oZaehlung.Artid, oZaehlung.Snid,
                 oZaehlung.Seriennummer, oZaehlung.Stplid, oZaehlung.Menge, oZaehlung.UserID, oZaehlung.Datum.ToString("d")));
         }

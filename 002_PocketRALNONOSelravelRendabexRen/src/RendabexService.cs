@@ -151,5 +151,50 @@ namespace Pocket.RALNONO.Selravel.Rendabex.RendabexNS {
                         inPaletteSnseriennummer});
             return ((ServiceResult)(results[0]));
         }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRendabexService/AuslagerungPicking", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ServiceResult AuslagerungPicking([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string inVklfsbewid, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string inPaletteSnid, double inMenge, [System.Xml.Serialization.XmlIgnoreAttribute()] bool inMengeSpecified) {
+            object[] results = this.Invoke("AuslagerungPicking", new object[] {
+                        inVklfsbewid,
+                        inPaletteSnid,
+                        inMenge,
+                        inMengeSpecified});
+            return ((ServiceResult)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRendabexService/AuslagerungPickingAbschluss", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ServiceResult AuslagerungPickingAbschluss([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string inVklfsID) {
+            object[] results = this.Invoke("AuslagerungPickingAbschluss", new object[] {
+                        inVklfsID});
+            return ((ServiceResult)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRendabexService/FreigabeVersand", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ServiceResult FreigabeVersand([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string inAuftrag) {
+            object[] results = this.Invoke("FreigabeVersand", new object[] {
+                        inAuftrag});
+            return ((ServiceResult)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRendabexService/GetAuslagerungsbewegungen", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ServiceResult GetAuslagerungsbewegungen([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string inVklfsID, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/RALNONO.Selravel.Rendabex")] out Auslagerungsbewegung[] outList) {
+            object[] results = this.Invoke("GetAuslagerungsbewegungen", new object[] {
+                        inVklfsID});
+            outList = ((Auslagerungsbewegung[])(results[1]));
+            return ((ServiceResult)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IRendabexService/GetPalettenlagermenge", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ServiceResult GetPalettenlagermenge([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string inPaletteSnid, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/RALNONO.Selravel.Rendabex")] out Chargenlagermenge[] outList) {
+            object[] results = this.Invoke("GetPalettenlagermenge", new object[] {
+                        inPaletteSnid});
+            outList = ((Chargenlagermenge[])(results[1]));
+            return ((ServiceResult)(results[0]));
+        }
     }
 }

@@ -27,7 +27,13 @@ namespace SelravelServer.Satz
     public class Seriennummer { public string Snid, Snseriennummer, Artid, EAN; }
     public class Bestand { public string Artid, Depotid, Stplid, Snid; public double Menge; public DateTime Eingangsdatum; }
     public class Reservierung { public string Artid, Depotid; public double Menge; }
-    public class Bestellposition { public string Artid; public double Menge, MengeGeliefert; }
+    public class Lieferant { public string Liefid, Name; public long Nummer; }
+    /// <summary>A purchase order; Erledigt once every position has been received in full.</summary>
+    public class Bestellung { public string Bestid, Dokument, Liefid; public int Nummer; public bool Erledigt; }
+    public class Bestellposition { public string Bestid, Artid; public double Menge, MengeGeliefert; }
+    /// <summary>A purchase delivery note booked for an order (goods receipt).</summary>
+    public class EKLieferscheinposition { public string Artid; public double Menge; }
+    public class EKLieferschein { public string EklfsID, Eklfskey, Bestid, UserID; public List<EKLieferscheinposition> Positionen = new List<EKLieferscheinposition>(); }
     public class Lagerschablone { public string Key, Lagerschabid, Lagerschabid1; }
     public class Artikeldepot { public string Artdepotid, Artid, Depotid, Stplid; public double Mindestbestand, Maximalbestand; }
     public class Inventur { public string Lagerinvid, Lagerinvkode, Depotid; public DateTime Von, Bis; }
@@ -38,8 +44,9 @@ namespace SelravelServer.Satz
     public class Palette { public string Snid, Snseriennummer, Palettentyp, Stplid, Bemerkung; }
     /// <summary>What one put-away booking placed on a pallet for a loading-list position.</summary>
     public class Einlagerung { public string ID, PaletteSnid, ChargeSnid; public double Menge; }
-    public class Ladelistenposition { public string ID, ArtID; public double Menge; public List<Einlagerung> Einlagerungen = new List<Einlagerung>(); }
+    public class Ladelistenposition { public string ID, ArtID; public double Menge, MengeKommissioniert; public List<Einlagerung> Einlagerungen = new List<Einlagerung>(); }
     public class Ladeliste { public string VklfsID, Vklfskey, DokID; public DateTime Datum; public bool Abgeschlossen; public List<Ladelistenposition> Positionen = new List<Ladelistenposition>(); }
+    public class Auftrag { public string Aufid, Auftragsnummer; public bool Freigegeben; }
     public class Lieferschein { public string ID, Nummer, Dokument; public bool Intern; }
     public class Produktion { public string Prodid, Prodkey; public int Prodnummer; }
     public class Arbeitsvorgang { public string ID, ProdID, Kode; }
@@ -61,7 +68,10 @@ namespace SelravelServer
         public List<Seriennummer> Seriennummern = new List<Seriennummer>();
         public List<Bestand> Bestand = new List<Bestand>();
         public List<Reservierung> Reservierungen = new List<Reservierung>();
+        public List<Lieferant> Lieferanten = new List<Lieferant>();
+        public List<Bestellung> Bestellungen = new List<Bestellung>();
         public List<Bestellposition> Bestellpositionen = new List<Bestellposition>();
+        public List<EKLieferschein> EKLieferscheine = new List<EKLieferschein>();
         public List<Lagerschablone> Lagerschablonen = new List<Lagerschablone>();
         public List<Artikeldepot> Artikeldepotdaten = new List<Artikeldepot>();
         public List<Inventur> Inventuren = new List<Inventur>();
@@ -70,6 +80,7 @@ namespace SelravelServer
         public List<Bestellvorschlag> Bestellvorschlaege = new List<Bestellvorschlag>();
         public List<Palette> Paletten = new List<Palette>();
         public List<Ladeliste> Ladelisten = new List<Ladeliste>();
+        public List<Auftrag> Auftraege = new List<Auftrag>();
         public List<Lieferschein> Lieferscheine = new List<Lieferschein>();
         public List<Produktion> Produktionen = new List<Produktion>();
         public List<Arbeitsvorgang> Arbeitsvorgaenge = new List<Arbeitsvorgang>();

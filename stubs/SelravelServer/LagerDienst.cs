@@ -79,7 +79,7 @@ namespace SelravelServer
             return null;
         }
 
-        void Zugang(string inArtid, string inSnid, string inDepotid, string inStplid, double inMenge, DateTime inEingangsdatum)
+        internal void Zugang(string inArtid, string inSnid, string inDepotid, string inStplid, double inMenge, DateTime inEingangsdatum)
         {
             Satz.Bestand bestand = oDaten.Bestand.FirstOrDefault(q => q.Artid == inArtid && q.Snid == Leer(inSnid) && q.Depotid == inDepotid && q.Stplid == Leer(inStplid));
             if (bestand == null)
@@ -196,13 +196,13 @@ namespace SelravelServer
             return Antwort.Ok<ServiceResult>();
         }
 
-        /// <summary>Bestand: the stock (of the depot and bin, if given); FreieBestelleingaenge: what open orders still bring; any other kind: the stock.</summary>
+        /// <summary>Bestand: the stock (of the depot and bin, if given); FreieBestelleingaenge: what open orders still bring (an over-delivered position brings nothing); any other kind: the stock.</summary>
         public ServiceResult GetArtikelLagermengeMitSummenart(string inArtid, string inDepotid, string inStplid, ArtikelLagerSummenArt inSummenart, bool inSummenartSpecified, out Artikellagermenge outArtikellagermenge)
         {
             outArtikellagermenge = null;
             if (!IstArtikel(inArtid)) { return Antwort.NichtGefunden<ServiceResult>("Artikel", "Articolo", "Article", inArtid); }
             double menge = inSummenart == ArtikelLagerSummenArt.FreieBestelleingaenge
-                ? oDaten.Bestellpositionen.Where(q => q.Artid == inArtid).Sum(q => q.Menge - q.MengeGeliefert)
+                ? oDaten.Bestellpositionen.Where(q => q.Artid == inArtid).Sum(q => Math.Max(0, q.Menge - q.MengeGeliefert))
                 : Menge(inArtid, null, inDepotid, inStplid);
             outArtikellagermenge = new Artikellagermenge { Menge = menge };
             return Antwort.Ok<ServiceResult>();

@@ -251,5 +251,86 @@ namespace SelravelServer
             }
             return Antwort.Ok<ServiceResult>();
         }
+
+        /// <summary>What the pallet holds: the put-away lines booked onto it.</summary>
+        IEnumerable<Satz.Einlagerung> Inhalt(string inPaletteSnid)
+        {
+            return oDaten.Ladelisten.SelectMany(q => q.Positionen).SelectMany(q => q.Einlagerungen).Where(q => q.PaletteSnid == inPaletteSnid && q.Menge > 0);
+        }
+
+        string ArtidDerCharge(string inChargeSnid)
+        {
+            return oDaten.Seriennummern.Where(q => q.Snid == inChargeSnid).Select(q => q.Artid).FirstOrDefault();
+        }
+
+        /// <summary>Picks a quantity of a loading-list position from a pallet: the pallet's lines of that article go down, oldest first.</summary>
+        public ServiceResult AuslagerungPicking(string inVklfsbewid, string inPaletteSnid, double inMenge, bool inMengeSpecified)
+        {
+            Satz.Ladelistenposition position = OffenePositionen().FirstOrDefault(q => q.ID == inVklfsbewid);
+            if (position == null) { return Antwort.NichtGefunden<ServiceResult>("Ladelistenposition", "Posizione della packinglist", "Loading list line", inVklfsbewid); }
+            if (!oDaten.Paletten.Any(q => q.Snid == inPaletteSnid)) { return Antwort.NichtGefunden<ServiceResult>("Palette", "Pallet", "Pallet", inPaletteSnid); }
+            if (!inMengeSpecified || inMenge <= 0 || inMenge > position.Menge - position.MengeKommissioniert)
+            {
+                return Abgelehnt("Menge " + inMenge + " ungültig", "Quantità " + inMenge + " non valida", "Quantity " + inMenge + " invalid");
+            }
+            List<Satz.Einlagerung> liInhalt = Inhalt(inPaletteSnid).Where(q => ArtidDerCharge(q.ChargeSnid) == position.ArtID).ToList();
+            if (liInhalt.Sum(q => q.Menge) < inMenge)
+            {
+                return Abgelehnt("Menge auf Palette nicht ausreichend", "Quantità sul pallet non sufficiente", "Not enough on the pallet");
+            }
+            double rest = inMenge;
+            foreach (Satz.Einlagerung einlagerung in liInhalt)
+            {
+                double menge = System.Math.Min(rest, einlagerung.Menge);
+                einlagerung.Menge -= menge;
+                rest -= menge;
+            }
+            position.MengeKommissioniert += inMenge;
+            return Antwort.Ok<ServiceResult>();
+        }
+
+        /// <summary>Delivers the loading list: it is closed, whatever is still open.</summary>
+        public ServiceResult AuslagerungPickingAbschluss(string inVklfsID)
+        {
+            Satz.Ladeliste ladeliste = oDaten.Ladelisten.FirstOrDefault(q => q.VklfsID == inVklfsID && !q.Abgeschlossen);
+            if (ladeliste == null) { return Antwort.NichtGefunden<ServiceResult>("Ladeliste", "Packinglist", "Loading list", inVklfsID); }
+            ladeliste.Abgeschlossen = true;
+            return Antwort.Ok<ServiceResult>();
+        }
+
+        public ServiceResult FreigabeVersand(string inAuftrag)
+        {
+            Satz.Auftrag auftrag = oDaten.Auftraege.FirstOrDefault(q => q.Auftragsnummer == Normal(inAuftrag));
+            if (auftrag == null) { return Antwort.NichtGefunden<ServiceResult>("Auftrag", "Ordine", "Order", inAuftrag); }
+            if (auftrag.Freigegeben)
+            {
+                return Abgelehnt("Auftrag " + auftrag.Auftragsnummer + " ist bereits freigegeben", "Ordine " + auftrag.Auftragsnummer + " già rilasciato", "Order " + auftrag.Auftragsnummer + " is already released");
+            }
+            auftrag.Freigegeben = true;
+            return Antwort.Ok<ServiceResult>();
+        }
+
+        public ServiceResult GetAuslagerungsbewegungen(string inVklfsID, out Auslagerungsbewegung[] outList)
+        {
+            outList = null;
+            Satz.Ladeliste ladeliste = oDaten.Ladelisten.FirstOrDefault(q => q.VklfsID == inVklfsID && !q.Abgeschlossen);
+            if (ladeliste == null) { return Antwort.NichtGefunden<ServiceResult>("Ladeliste", "Packinglist", "Loading list", inVklfsID); }
+            outList = ladeliste.Positionen.Select(q => new Auslagerungsbewegung {
+                Artid = q.ArtID, Artkode = AbbildArtikel(q.ArtID).Artkode, Menge = q.Menge, MengeSpecified = true,
+                MengeKommissioniert = q.MengeKommissioniert, MengeKommissioniertSpecified = true,
+                MengeOffen = q.Menge - q.MengeKommissioniert, MengeOffenSpecified = true, Vklfsbewid = q.ID, Vklfsid = ladeliste.VklfsID }).ToArray();
+            return Antwort.Ok<ServiceResult>();
+        }
+
+        /// <summary>The pallet's content per batch.</summary>
+        public ServiceResult GetPalettenlagermenge(string inPaletteSnid, out Chargenlagermenge[] outList)
+        {
+            outList = null;
+            if (!oDaten.Paletten.Any(q => q.Snid == inPaletteSnid)) { return Antwort.NichtGefunden<ServiceResult>("Palette", "Pallet", "Pallet", inPaletteSnid); }
+            outList = Inhalt(inPaletteSnid).GroupBy(q => q.ChargeSnid).Select(q => new Chargenlagermenge {
+                Artid = ArtidDerCharge(q.Key), Artkode = AbbildArtikel(ArtidDerCharge(q.Key)).Artkode, Snid = q.Key,
+                Chargennr = oDaten.Seriennummern.First(s => s.Snid == q.Key).Snseriennummer, Menge = q.Sum(e => e.Menge), MengeSpecified = true }).ToArray();
+            return Antwort.Ok<ServiceResult>();
+        }
     }
 }
