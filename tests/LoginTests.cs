@@ -40,6 +40,26 @@ namespace Tests
         }
 
         [Fact]
+        public void LoginThatChecksTheLicenceIsRefused()
+        {
+            CommonSetting oSetting = Common.LoadSettings<CommonSetting>("LoginTests");
+            oSetting.Language = "EN";
+            bool ok;
+            using (var dialoge = new Dialoge(f =>
+            {
+                Dialoge.Feld<TextBox>(f, "edBenutzer").Text = "ADMIN";
+                Dialoge.Eingabe(f, "edPasswort", "edPasswort_KeyPress", "admin");
+                Dialoge.Klick(f, "btBeenden_Click");
+            }))
+            {
+                ok = fRALNONOLogin.Execute(new fConfig(), "1.0", true);
+                Assert.StartsWith("No licence for device ", Assert.Single(dialoge.Meldungen));
+            }
+            Assert.False(ok);
+            Assert.Equal("", oSetting.UserID);
+        }
+
+        [Fact]
         public void ConfigDialogWritesTheFileTheNextLoadReadsAndCancelKeepsIt()
         {
             File.Delete(Path.Combine(Path.GetDirectoryName(typeof(Common).Assembly.Location), "ConfigTests.XML"));
