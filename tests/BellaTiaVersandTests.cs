@@ -35,9 +35,21 @@ namespace Tests
         }
 
         [Fact]
-        public void AuslagernPickingChecksTheLineBooksFromThePaletteAndDeliversAfterTheDifferences()
+        public void AuslagernPickingChoosesTheListChecksTheLineBooksFromThePaletteAndDelivers()
         {
             fMain menue = BellaTiaTests.Menue(oStandIn, "DE");
+            string sGewaehlt = null;
+            using (new Dialoge(f =>
+            {
+                if (f is fSearchOffeneLadelisten) { Dialoge.Klick(f, "btAuswahl_Click"); return; }
+                Dialoge.Klick(f, "btLadeliste_Click");
+                sGewaehlt = BellaTiaTests.Text(f, "edLadeliste");
+                Dialoge.Klick(f, "btBeenden_Click");
+            }))
+            {
+                new fAuslagerungPicking().ShowDialog();
+            }
+            Assert.Equal("LL-2026-003", sGewaehlt);
             List<string> meldungen = BellaTiaTests.Bedienen(menue, "btAuslagernPicking_Click", (f, d) =>
             {
                 Dialoge.Eingabe(f, "edLadeliste", "edLadeliste_KeyPress", "ll-2026-003");
