@@ -142,7 +142,7 @@ namespace BellaTia
             this.colArtikel.FormatInfo = null;
             this.colArtikel.HeaderText = "Artikel";
             this.colArtikel.MappingName = "Artkode";
-            this.colArtikel.Width = 200;
+            this.colArtikel.Width = 140;
             // 
             // colMenge
             // 
@@ -150,7 +150,7 @@ namespace BellaTia
             this.colMenge.FormatInfo = null;
             this.colMenge.HeaderText = "Menge";
             this.colMenge.MappingName = "Menge";
-            this.colMenge.Width = 120;
+            this.colMenge.Width = 110;
             // 
             // colKommissioniert
             // 
@@ -158,7 +158,7 @@ namespace BellaTia
             this.colKommissioniert.FormatInfo = null;
             this.colKommissioniert.HeaderText = "Komm.";
             this.colKommissioniert.MappingName = "MengeKommissioniert";
-            this.colKommissioniert.Width = 120;
+            this.colKommissioniert.Width = 90;
             // 
             // colMengeOffen
             // 
@@ -166,7 +166,7 @@ namespace BellaTia
             this.colMengeOffen.FormatInfo = null;
             this.colMengeOffen.HeaderText = "Offen";
             this.colMengeOffen.MappingName = "MengeOffen";
-            this.colMengeOffen.Width = 120;
+            this.colMengeOffen.Width = 90;
             // 
             // btBuchen
             // 
