@@ -23,10 +23,6 @@ namespace Tests
 
         public BellaTiaTests(StandIn inStandIn) { oStandIn = inStandIn; inStandIn.Connect(); }
 
-        internal static string Text(object inForm, string inControl)
-        {
-            return Dialoge.Feld<Control>(inForm, inControl).Text;
-        }
 
         static string SettingsDatei(string inName)
         {
@@ -96,7 +92,7 @@ namespace Tests
             }
             string info = "V: " + typeof(fMain).Assembly.GetName().Version + " - Luca Lager";
             Assert.Equal(new[] { "Menu", "esternalizzare picking", "Sostituire pallet", info },
-                new[] { menue.Text, Text(menue, "btAuslagernPicking"), Text(menue, "btnErsetzenPalette"), Text(menue, "laInfo") });
+                new[] { menue.Text, Dialoge.Text(menue, "btAuslagernPicking"), Dialoge.Text(menue, "btnErsetzenPalette"), Dialoge.Text(menue, "laInfo") });
             Palette palette = null;
             Assert.True(RendabexProxy.Try(q => q.GetPalette("PAL-0001", out palette)).ResultOK);
 
@@ -109,7 +105,7 @@ namespace Tests
                 Dialoge.Klick(menue, "btConfig_Click");
             }
             Assert.Equal(new[] { "Menu", "Outsourcing picking", "Replace pallet", info },
-                new[] { menue.Text, Text(menue, "btAuslagernPicking"), Text(menue, "btnErsetzenPalette"), Text(menue, "laInfo") });
+                new[] { menue.Text, Dialoge.Text(menue, "btAuslagernPicking"), Dialoge.Text(menue, "btnErsetzenPalette"), Dialoge.Text(menue, "laInfo") });
 
             // The next start reads the file and sets up the pallet service from it.
             CommonRendabex.Init(Nirgends, 1000);
@@ -130,37 +126,37 @@ namespace Tests
             List<string> meldungen = Bedienen(menue, "btnEinlagernPicking_Click", (f, d) =>
             {
                 Dialoge.Eingabe(f, "edLadeliste", "edLadeliste_KeyPress", "ll-2026-001");
-                Assert.Equal(new[] { "LL-2026-001", "Anzahl:2 E:0/T:0", "Scan Palette" }, new[] { Text(f, "edLadeliste"), Text(f, "laInfoLadeliste"), Text(f, "laInfo") });
+                Assert.Equal(new[] { "LL-2026-001", "Anzahl:2 E:0/T:0", "Scan Palette" }, new[] { Dialoge.Text(f, "edLadeliste"), Dialoge.Text(f, "laInfoLadeliste"), Dialoge.Text(f, "laInfo") });
                 Dialoge.Klick(f, "btSpeichern_Click");
                 Dialoge.Klick(f, "btAbschliessen_Click");
                 Dialoge.Eingabe(f, "edPalette", "edPalette_KeyPress", "pal-0001");
                 // An EAN in the article field gives article and batch.
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "010800123456791810CH-01");
-                Assert.Equal("PAL-0001 3000 CH-01", Text(f, "edPalette") + " " + Text(f, "edArtikel") + " " + Text(f, "edChargenr"));
+                Assert.Equal("PAL-0001 3000 CH-01", Dialoge.Text(f, "edPalette") + " " + Dialoge.Text(f, "edArtikel") + " " + Dialoge.Text(f, "edChargenr"));
                 Dialoge.Klick(f, "btSpeichern_Click");
                 // 2 cartons of 12 bottles.
                 Dialoge.Eingabe(f, "edMenge", "edMenge_KeyPress", "2");
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
                 Dialoge.Eingabe(f, "edChargenr", "edChargenr_KeyPress", "ch-10");
                 Dialoge.Eingabe(f, "edMenge", "edMenge_KeyPress", "4");
-                Assert.Equal("Anzahl:2 E:1/T:1", Text(f, "laInfoLadeliste"));
+                Assert.Equal("Anzahl:2 E:1/T:1", Dialoge.Text(f, "laInfoLadeliste"));
                 // An EAN in the batch field gives article and batch too.
                 Dialoge.Eingabe(f, "edChargenr", "edChargenr_KeyPress", "010800123456789510CH-10");
-                Assert.Equal("1000 CH-10", Text(f, "edArtikel") + " " + Text(f, "edChargenr"));
+                Assert.Equal("1000 CH-10", Dialoge.Text(f, "edArtikel") + " " + Dialoge.Text(f, "edChargenr"));
                 Dialoge.Eingabe(f, "edMenge", "edMenge_KeyPress", "6");
                 Assert.Equal(new[] { "3000/CH-01/2", "1000/CH-10/10" }, Zeilen(f));
-                Assert.Equal("Anzahl:2 E:2/T:0", Text(f, "laInfoLadeliste"));
+                Assert.Equal("Anzahl:2 E:2/T:0", Dialoge.Text(f, "laInfoLadeliste"));
 
                 // The first line chosen in the grid, then "X" pressed.
                 Dialoge.Feld<DataGrid>(f, "Grid").CurrentRowIndex = 0;
                 Dialoge.Feld<Button>(f, "btnLoeschen").Focus();
                 Dialoge.Klick(f, "btnLoeschen_Click");
                 Assert.Equal(new[] { "1000/CH-10/10" }, Zeilen(f));
-                Assert.Equal("Anzahl:2 E:1/T:0", Text(f, "laInfoLadeliste"));
+                Assert.Equal("Anzahl:2 E:1/T:0", Dialoge.Text(f, "laInfoLadeliste"));
                 Dialoge.Klick(f, "btAddPalette_Click");
                 Assert.Equal(new[] { "3000/CH-01/2", "1000/CH-10/10" }, Zeilen(f));
                 Dialoge.Klick(f, "btAbschliessen_Click");
-                Assert.Equal(new[] { "", "Scan Ladeliste" }, new[] { Text(f, "edLadeliste"), Text(f, "laInfo") });
+                Assert.Equal(new[] { "", "Scan Ladeliste" }, new[] { Dialoge.Text(f, "edLadeliste"), Dialoge.Text(f, "laInfo") });
             });
             Assert.Equal(new[] { "Alle Felder eingeben", "Nicht komplett!", "Menge eingeben", "Komm.", "Komm.", "Komm.", "Palette hinzugefügt" }, meldungen);
             VkLadeliste ladeliste = null;
@@ -177,14 +173,14 @@ namespace Tests
             {
                 Dialoge.Klick(f, "btEinlagern_Click");
                 Dialoge.Eingabe(f, "edPalette", "edPalette_KeyPress", "pal-0001");
-                Assert.Equal("Artikel auswählen", Text(f, "laInfo"));
+                Assert.Equal("Artikel auswählen", Dialoge.Text(f, "laInfo"));
                 Dialoge.Klick(f, "btEinlagern_Click");
                 ComboBox cbArtikel = Dialoge.Feld<ComboBox>(f, "cbArtikelPalettentyp");
                 Assert.Equal(new[] { "EURO", "INDUSTRIE" }, cbArtikel.Items.Cast<string>());
                 cbArtikel.SelectedIndex = 0;
                 Dialoge.Feld<TextBox>(f, "edBeschreibung").Text = "Ramp 1";
                 Dialoge.Klick(f, "btEinlagern_Click");
-                Assert.Equal(new[] { "", "Scan pallet" }, new[] { Text(f, "edPalette"), Text(f, "laInfo") });
+                Assert.Equal(new[] { "", "Scan pallet" }, new[] { Dialoge.Text(f, "edPalette"), Dialoge.Text(f, "laInfo") });
             });
             Assert.Equal(new[] { "Scan pallet", "Alle Felder eingeben" }, meldungen);
             // On the bin now, so it can be freed.
@@ -199,13 +195,13 @@ namespace Tests
             List<string> meldungen = Bedienen(menue, "btnFreibuchenPalette_Click", (f, d) =>
             {
                 Dialoge.Eingabe(f, "edPalette", "edPalette_KeyPress", "PAL-0001");
-                Assert.Equal("Freibuchen bestätigen", Text(f, "laInfo"));
+                Assert.Equal("Freibuchen bestätigen", Dialoge.Text(f, "laInfo"));
                 d.Antwort = DialogResult.No;
                 Dialoge.Klick(f, "btFreibuchen_Click");
-                Assert.Equal("PAL-0001", Text(f, "edPalette"));
+                Assert.Equal("PAL-0001", Dialoge.Text(f, "edPalette"));
                 d.Antwort = DialogResult.Yes;
                 Dialoge.Klick(f, "btFreibuchen_Click");
-                Assert.Equal("", Text(f, "edPalette"));
+                Assert.Equal("", Dialoge.Text(f, "edPalette"));
                 Dialoge.Eingabe(f, "edPalette", "edPalette_KeyPress", "PAL-0001");
                 Dialoge.Klick(f, "btFreibuchen_Click");
             });
@@ -220,11 +216,11 @@ namespace Tests
             {
                 d.Antwort = DialogResult.Yes;
                 Dialoge.Eingabe(f, "edPalette", "edPalette_KeyPress", "PAL-0003");
-                Assert.Equal("Scan pallet", Text(f, "laInfo"));
+                Assert.Equal("Scan pallet", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edPaletteNeu", "edPaletteNeu_KeyPress", "PAL-0002");
-                Assert.Equal("replace confirm", Text(f, "laInfo"));
+                Assert.Equal("replace confirm", Dialoge.Text(f, "laInfo"));
                 Dialoge.Klick(f, "btErsetzen_Click");
-                Assert.Equal("", Text(f, "edPalette"));
+                Assert.Equal("", Dialoge.Text(f, "edPalette"));
                 Dialoge.Eingabe(f, "edPalette", "edPalette_KeyPress", "PAL-0001");
                 Dialoge.Eingabe(f, "edPaletteNeu", "edPaletteNeu_KeyPress", "PAL-0002");
                 Dialoge.Klick(f, "btErsetzen_Click");

@@ -21,13 +21,13 @@ namespace Tests
             List<string> meldungen = BellaTiaTests.Bedienen(menue, "btnFreigabeFuerVersand_Click", (f, d) =>
             {
                 Dialoge.Eingabe(f, "edAuftrag", "edAuftrag_KeyPress", "a-2026-100");
-                Assert.Equal("Freigabe bestätigen", BellaTiaTests.Text(f, "laInfo"));
+                Assert.Equal("Freigabe bestätigen", Dialoge.Text(f, "laInfo"));
                 d.Antwort = DialogResult.No;
                 Dialoge.Klick(f, "btFreigabe_Click");
-                Assert.Equal("a-2026-100", BellaTiaTests.Text(f, "edAuftrag"));
+                Assert.Equal("a-2026-100", Dialoge.Text(f, "edAuftrag"));
                 d.Antwort = DialogResult.Yes;
                 Dialoge.Klick(f, "btFreigabe_Click");
-                Assert.Equal("", BellaTiaTests.Text(f, "edAuftrag"));
+                Assert.Equal("", Dialoge.Text(f, "edAuftrag"));
                 Dialoge.Eingabe(f, "edAuftrag", "edAuftrag_KeyPress", "A-2026-100");
                 Dialoge.Klick(f, "btFreigabe_Click");
             });
@@ -43,7 +43,7 @@ namespace Tests
             {
                 if (f is fSearchOffeneLadelisten) { Dialoge.Klick(f, "btAuswahl_Click"); return; }
                 Dialoge.Klick(f, "btLadeliste_Click");
-                sGewaehlt = BellaTiaTests.Text(f, "edLadeliste");
+                sGewaehlt = Dialoge.Text(f, "edLadeliste");
                 Dialoge.Klick(f, "btBeenden_Click");
             }))
             {
@@ -53,7 +53,7 @@ namespace Tests
             List<string> meldungen = BellaTiaTests.Bedienen(menue, "btAuslagernPicking_Click", (f, d) =>
             {
                 Dialoge.Eingabe(f, "edLadeliste", "edLadeliste_KeyPress", "ll-2026-003");
-                Assert.Equal(new[] { "LL-2026-003", "Scan Palette" }, new[] { BellaTiaTests.Text(f, "edLadeliste"), BellaTiaTests.Text(f, "laInfo") });
+                Assert.Equal(new[] { "LL-2026-003", "Scan Palette" }, new[] { Dialoge.Text(f, "edLadeliste"), Dialoge.Text(f, "laInfo") });
                 Dialoge.Eingabe(f, "edPalette", "edPalette_KeyPress", "PAL-0003");
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "2000");
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
@@ -66,10 +66,10 @@ namespace Tests
                 Assert.Equal(new[] { 0.0, 5.0 }, liBewegungen.Select(q => q.MengeOffen));
                 d.Antwort = DialogResult.No;
                 Dialoge.Klick(f, "btAbschliessen_Click");
-                Assert.Equal("LL-2026-003", BellaTiaTests.Text(f, "edLadeliste"));
+                Assert.Equal("LL-2026-003", Dialoge.Text(f, "edLadeliste"));
                 d.Antwort = DialogResult.Yes;
                 Dialoge.Klick(f, "btAbschliessen_Click");
-                Assert.Equal("", BellaTiaTests.Text(f, "edLadeliste"));
+                Assert.Equal("", Dialoge.Text(f, "edLadeliste"));
             });
             Assert.Equal(new[] { "Falscher Artikel", "Menge auf Stellplatz nicht ausreichend", "Menge muss ungleich 0 sein", "Menge größer als Menge auf Ladeliste",
                 "Gebucht", "Menge <> Menge Ladeliste. Weiter?", "Menge <> Menge Ladeliste. Weiter?", "Abgeschlossen" }, meldungen);

@@ -57,6 +57,12 @@ namespace Tests
             return (T)Mitglied(inForm, t => t.GetField(inName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)).GetValue(inForm);
         }
 
+        /// <summary>The text a private control of a form shows.</summary>
+        public static string Text(object inForm, string inControl)
+        {
+            return Feld<Control>(inForm, inControl).Text;
+        }
+
         /// <summary>A private handler of a form (or of the form class it derives from).</summary>
         static MethodInfo Methode(object inForm, string inHandler)
         {

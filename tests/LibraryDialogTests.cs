@@ -36,11 +36,6 @@ namespace Tests
             return oSetting;
         }
 
-        static string Text(object inForm, string inControl)
-        {
-            return Dialoge.Feld<Control>(inForm, inControl).Text;
-        }
-
         /// <summary>
         /// Shows inForm modally as a program would, runs inSchritte on it and closes it by its handler
         /// inSchliessen; a dialog the form opens itself goes to inUnterdialog. On a failure the dialog is
@@ -122,20 +117,20 @@ namespace Tests
             {
                 // The code given to the constructor is read at once; oldest receipt first.
                 Assert.Equal(new[] { "AUSSEN||20 STK|2026-02-01", "LAGER-A-01-01||100 STK|2026-03-01", "LAGER-A-01-02||50 STK|2026-05-10", "LAGER-PICKING|CH-10|30 STK|2026-08-15" }, Zeilen(f));
-                Assert.Equal("Schraube M6 / A-01-01", Text(f, "laArtikelbeschr") + " / " + Text(f, "txStellplatz"));
+                Assert.Equal("Schraube M6 / A-01-01", Dialoge.Text(f, "laArtikelbeschr") + " / " + Dialoge.Text(f, "txStellplatz"));
                 // A serial-managed article waits for its serial number.
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "2000");
-                Assert.Equal("Scan Seriennummer oder Enter", Text(f, "laInfo"));
+                Assert.Equal("Scan Seriennummer oder Enter", Dialoge.Text(f, "laInfo"));
                 Assert.Empty(Zeilen(f));
                 Dialoge.Eingabe(f, "edSN", "edSN_KeyPress", "sn-0002");
                 Assert.Equal(new[] { "LAGER-A-01-02|SN-0002|1 STK|2026-06-02" }, Zeilen(f));
-                Assert.Equal("A-02-01 (Gesperrt)", Text(f, "txStellplatz"));
+                Assert.Equal("A-02-01 (Gesperrt)", Dialoge.Text(f, "txStellplatz"));
                 // A serial number scanned as the article.
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "SN-0001");
-                Assert.Equal("2000 SN-0001", Text(f, "edArtikel") + " " + Text(f, "edSN"));
+                Assert.Equal("2000 SN-0001", Dialoge.Text(f, "edArtikel") + " " + Dialoge.Text(f, "edSN"));
                 Assert.Equal(new[] { "LAGER-A-01-01|SN-0001|1 STK|2026-06-01" }, Zeilen(f));
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "9999");
-                Assert.Equal("Artikel 9999 nicht gefunden", Text(f, "laInfo"));
+                Assert.Equal("Artikel 9999 nicht gefunden", Dialoge.Text(f, "laInfo"));
                 Assert.Empty(Zeilen(f));
             });
             Assert.Empty(meldungen);
@@ -148,26 +143,26 @@ namespace Tests
             List<string> meldungen = Bedienen(new fRALNONOArtikeldepotdaten(), "btBeenden_Click", f =>
             {
                 Dialoge.Klick(f, "btnSpeichern_Click");
-                Assert.Equal("Scan Artikel", Text(f, "laInfo"));
+                Assert.Equal("Scan Artikel", Dialoge.Text(f, "laInfo"));
                 // The stored record preselects depot and bin.
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
                 Assert.Equal(new[] { "LAGER", "A-01-01", "10", "500", "STK" },
-                    new[] { "edDepot", "edStellplatz", "edMinMenge", "edMaxMenge", "edMasseinheitMin" }.Select(q => Text(f, q)));
+                    new[] { "edDepot", "edStellplatz", "edMinMenge", "edMaxMenge", "edMasseinheitMin" }.Select(q => Dialoge.Text(f, q)));
                 Dialoge.Eingabe(f, "edStellplatz", "edStellplatz_KeyPress", "X-99");
-                Assert.Equal("Stellplatz X-99 nicht gefunden", Text(f, "laInfo"));
+                Assert.Equal("Stellplatz X-99 nicht gefunden", Dialoge.Text(f, "laInfo"));
                 Dialoge.Klick(f, "btnSpeichern_Click");
-                Assert.Equal("Scan Stellplatz", Text(f, "laInfo"));
+                Assert.Equal("Scan Stellplatz", Dialoge.Text(f, "laInfo"));
                 // Leaving the bin field reads the bin.
                 Dialoge.Feld<TextBox>(f, "edStellplatz").Text = "a-01-02";
                 Ereignis(Dialoge.Feld<TextBox>(f, "edStellplatz"), "OnLostFocus", EventArgs.Empty);
-                Assert.Equal("A-01-02", Text(f, "edStellplatz"));
+                Assert.Equal("A-01-02", Dialoge.Text(f, "edStellplatz"));
                 Dialoge.Feld<TextBox>(f, "edMinMenge").Text = "15";
                 Dialoge.Eingabe(f, "edMaxMenge", "edMaxMenge_KeyPress", "600");
-                Assert.Equal("", Text(f, "edArtikel"));
+                Assert.Equal("", Dialoge.Text(f, "edArtikel"));
                 // An article without a record: the depot comes first; a depot without bins needs none.
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1001");
                 Dialoge.Klick(f, "btnSpeichern_Click");
-                Assert.Equal("Depot", Text(f, "laInfo"));
+                Assert.Equal("Depot", Dialoge.Text(f, "laInfo"));
                 Dialoge.Feld<ComboBox>(f, "edDepot").SelectedItem = "AUSSEN";
                 Assert.False(Dialoge.Feld<TextBox>(f, "edStellplatz").Enabled);
                 Dialoge.Feld<TextBox>(f, "edMinMenge").Text = "5";
@@ -185,17 +180,17 @@ namespace Tests
             List<string> meldungen = Bedienen(new fRALNONOBestellvorschlag(), "btAbbrechen_Click", f =>
             {
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal("Scan Artikel", Text(f, "laInfo"));
+                Assert.Equal("Scan Artikel", Dialoge.Text(f, "laInfo"));
                 // A GS1-128 code of a batch of article 1000.
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "010800123456789510CH-10");
                 Assert.Equal(new[] { "1000", "Schraube M6", "KRT", "Bestand:200 - Freie Bestelleingänge:150", "Menge eingeben" },
-                    new[] { "edArtikel", "edArtikelbeschreibung", "edMasseinheit", "edBestandBestelleingaenge", "laInfo" }.Select(q => Text(f, q)));
+                    new[] { "edArtikel", "edArtikelbeschreibung", "edMasseinheit", "edBestandBestelleingaenge", "laInfo" }.Select(q => Dialoge.Text(f, q)));
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal("Menge eingeben", Text(f, "laInfo"));
+                Assert.Equal("Menge eingeben", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edMenge", "edMenge_KeyPress", "24");
                 Dialoge.Feld<TextBox>(f, "edBemerkung").Text = "dringend";
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal("Scan Artikel", Text(f, "laInfo"));
+                Assert.Equal("Scan Artikel", Dialoge.Text(f, "laInfo"));
             });
             Assert.Equal(new[] { "Bestellvorschlag gebucht" }, meldungen);
             SelravelServer.Satz.Bestellvorschlag oVorschlag = Daten("EinkaufService").Bestellvorschlaege.Single();
@@ -210,26 +205,26 @@ namespace Tests
             {
                 DateTimePicker edDatum = Dialoge.Feld<DateTimePicker>(f, "edDatum");
                 Dialoge.Eingabe(f, "edInventarkode", "edInventarkode_KeyPress", "INV1999");
-                Assert.Equal("Inventur INV1999 nicht gefunden", Text(f, "laInfo"));
+                Assert.Equal("Inventur INV1999 nicht gefunden", Dialoge.Text(f, "laInfo"));
                 // A past stock-take suggests its first day; today lies outside it.
                 Dialoge.Eingabe(f, "edInventarkode", "edInventarkode_KeyPress", "inv2019");
                 Assert.Equal(new DateTime(2019, 12, 1), edDatum.Value.Date);
                 edDatum.Value = DateTime.Today;
                 Ereignis(edDatum, "OnKeyPress", new KeyPressEventArgs('\r'));
-                Assert.Equal("Datum eingeben", Text(f, "laInfo"));
+                Assert.Equal("Datum eingeben", Dialoge.Text(f, "laInfo"));
                 Dialoge.Feld<ComboBox>(f, "edInventarkodes").SelectedItem = "INV2026";
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "2000");
-                Assert.Equal("Scan Seriennummer", Text(f, "laInfo"));
+                Assert.Equal("Scan Seriennummer", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edSeriennummer", "edSeriennummer_KeyPress", "sn-0001");
-                Assert.Equal("Scan Stellplatz", Text(f, "laInfo"));
+                Assert.Equal("Scan Stellplatz", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edStellplatz", "edStellplatz_KeyPress", "X-99");
-                Assert.Equal("Stellplatz X-99 nicht gefunden", Text(f, "laInfo"));
+                Assert.Equal("Stellplatz X-99 nicht gefunden", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edStellplatz", "edStellplatz_KeyPress", "a-01-01");
-                Assert.Equal("Menge eingeben", Text(f, "laInfo"));
+                Assert.Equal("Menge eingeben", Dialoge.Text(f, "laInfo"));
                 // Enter in the quantity saves.
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "1";
                 Ereignis(Dialoge.Feld<TextBox>(f, "edMenge"), "OnKeyPress", new KeyPressEventArgs('\r'));
-                Assert.Equal(new[] { "INV2026", "" }, new[] { Text(f, "edInventarkode"), Text(f, "edArtikel") });
+                Assert.Equal(new[] { "INV2026", "" }, new[] { Dialoge.Text(f, "edInventarkode"), Dialoge.Text(f, "edArtikel") });
             });
             Assert.Equal(new[] { "Gespeichert" }, meldungen);
             SelravelServer.Satz.Zaehlung oZaehlung = Daten("Inventur").Zaehlungen.Single();
@@ -245,15 +240,15 @@ namespace Tests
             {
                 // Only depots with bins, the standard depot chosen.
                 Assert.Equal(new object[] { "LAGER" }, Dialoge.Feld<ComboBox>(f, "edDepot").Items.Cast<object>());
-                Assert.Equal("LAGER", Text(f, "edDepot"));
+                Assert.Equal("LAGER", Dialoge.Text(f, "edDepot"));
                 Dialoge.Eingabe(f, "edStellplatz", "edStellplatz_KeyPress", "X-99");
-                Assert.Equal("Stellplatz X-99 nicht gefunden", Text(f, "laInfo"));
+                Assert.Equal("Stellplatz X-99 nicht gefunden", Dialoge.Text(f, "laInfo"));
                 Assert.Empty(Zeilen(f));
                 Dialoge.Eingabe(f, "edStellplatz", "edStellplatz_KeyPress", "a-01-01");
                 Assert.Equal(new[] { "1000|Schraube M6||100 STK", "2000|Handscanner|SN-0001|1 STK" }, Zeilen(f));
-                Assert.Equal("Schraube M6", Text(f, "edArtikel"));
+                Assert.Equal("Schraube M6", Dialoge.Text(f, "edArtikel"));
                 Dialoge.Feld<DataGrid>(f, "Grid").CurrentRowIndex = 1;
-                Assert.Equal("Handscanner", Text(f, "edArtikel"));
+                Assert.Equal("Handscanner", Dialoge.Text(f, "edArtikel"));
             });
             Assert.Empty(meldungen);
         }
@@ -268,15 +263,15 @@ namespace Tests
             {
                 Assert.Equal("Umbuchung", f.Text);
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1001");
-                Assert.Equal("Quellstellplatz eingeben", Text(f, "laInfo"));
+                Assert.Equal("Quellstellplatz eingeben", Dialoge.Text(f, "laInfo"));
                 // The source bin suggests its stock as the quantity.
                 Dialoge.Eingabe(f, "edQuellStellplatz", "edQuellStellplatz_KeyPress", "a-01-02");
-                Assert.Equal(new[] { quelle.ToString("g"), "Zielstellplatz eingeben" }, new[] { Text(f, "edMenge"), Text(f, "laInfo") });
+                Assert.Equal(new[] { quelle.ToString("g"), "Zielstellplatz eingeben" }, new[] { Dialoge.Text(f, "edMenge"), Dialoge.Text(f, "laInfo") });
                 Dialoge.Klick(f, "btAuswahlZD_Click");
-                Assert.Equal(new[] { "AUSSEN", "" }, new[] { Text(f, "edZielDepot"), Text(f, "laInfo") });
+                Assert.Equal(new[] { "AUSSEN", "" }, new[] { Dialoge.Text(f, "edZielDepot"), Dialoge.Text(f, "laInfo") });
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "15";
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal("", Text(f, "edArtikel"));
+                Assert.Equal("", Dialoge.Text(f, "edArtikel"));
             }, f =>
             {
                 // The depot search, sorted by code.
@@ -299,19 +294,19 @@ namespace Tests
                 Assert.Equal("Ausgang", f.Text);
                 Assert.False(Dialoge.Feld<ComboBox>(f, "edZielDepot").Visible);
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal("Scan Artikel", Text(f, "laInfo"));
+                Assert.Equal("Scan Artikel", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "2000");
-                Assert.Equal("Scan Seriennummer", Text(f, "laInfo"));
+                Assert.Equal("Scan Seriennummer", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "3000");
                 Dialoge.Eingabe(f, "edQuellStellplatz", "edQuellStellplatz_KeyPress", "X-99");
-                Assert.Equal("Stellplatz X-99 nicht gefunden", Text(f, "laInfo"));
+                Assert.Equal("Stellplatz X-99 nicht gefunden", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edQuellStellplatz", "edQuellStellplatz_KeyPress", "picking");
-                Assert.Equal(bestand.ToString("g"), Text(f, "edMenge"));
+                Assert.Equal(bestand.ToString("g"), Dialoge.Text(f, "edMenge"));
                 Dialoge.Eingabe(f, "edMenge", "edMenge_KeyPress", "0");
-                Assert.Equal("Menge eingeben", Text(f, "laInfo"));
+                Assert.Equal("Menge eingeben", Dialoge.Text(f, "laInfo"));
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = (bestand + 1).ToString("g");
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal("Nicht genügend verfügbar: " + bestand, Text(f, "laInfo"));
+                Assert.Equal("Nicht genügend verfügbar: " + bestand, Dialoge.Text(f, "laInfo"));
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "24";
                 Dialoge.Klick(f, "btBuchen_Click");
             });
@@ -329,7 +324,7 @@ namespace Tests
                 Assert.Equal("Eingang", f.Text);
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "8001234567888");
                 Dialoge.Eingabe(f, "edQuellStellplatz", "edQuellStellplatz_KeyPress", "manuell");
-                Assert.Equal("Menge eingeben", Text(f, "laInfo"));
+                Assert.Equal("Menge eingeben", Dialoge.Text(f, "laInfo"));
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "7";
                 Dialoge.Klick(f, "btBuchen_Click");
             });

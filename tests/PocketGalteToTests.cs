@@ -20,19 +20,15 @@ namespace Tests
 
         public PocketGalteToTests(StandIn inStandIn) { oStandIn = inStandIn; inStandIn.Connect(); }
 
-        static string Text(object inForm, string inControl)
-        {
-            return Dialoge.Feld<Control>(inForm, inControl).Text;
-        }
 
         /// <summary>
         /// The menu as fMain_Load and fLogin leave it, without their dialogs: the program's settings
         /// loaded, the stand-in's clients, user ADMIN with its user context.
         /// </summary>
-        fMain Menue()
+        internal static fMain Menue(StandIn inStandIn, string inSettings)
         {
-            PocketGalteToTechnik.Settings = Common.LoadSettings<PocketGalteToTechnikSettings>("PocketGalteToTests");
-            oStandIn.Connect();
+            PocketGalteToTechnik.Settings = Common.LoadSettings<PocketGalteToTechnikSettings>(inSettings);
+            inStandIn.Connect();
             Pocket.RALNONO.Selravel.BenutzerNS.UserContext oUserContext = null;
             Assert.True(BenutzerProxy.Try(q => q.GetUserContext("ADMIN", out oUserContext)).ResultOK);
             PocketGalteToTechnik.Settings.Language = "DE";
@@ -106,7 +102,7 @@ namespace Tests
                 meldungen = dialoge.Meldungen;
             }
             Assert.Equal(new[] { "Benutzer einfügen...", "Benutzer oder Passwort falsch" }, meldungen);
-            Assert.Equal("V: 01.02. - Anna Admin", Text(menue, "laInfo"));
+            Assert.Equal("V: 01.02. - Anna Admin", Dialoge.Text(menue, "laInfo"));
             Assert.Equal("ADMIN", PocketGalteToTechnik.Settings.oUserContext.UserCode);
 
             using (new Dialoge(f =>
@@ -117,7 +113,7 @@ namespace Tests
             {
                 Dialoge.Klick(menue, "btConfig_Click");
             }
-            Assert.Equal("V: 01.02. - Anna Admin", Text(menue, "laInfo"));
+            Assert.Equal("V: 01.02. - Anna Admin", Dialoge.Text(menue, "laInfo"));
             PocketGalteToTechnikSettings oGelesen = Common.LoadSettings<PocketGalteToTechnikSettings>("PocketGalteToTechnik");
             Assert.Equal(new object[] { oStandIn.Host.BaseUrl, 5000, "ADMIN" }, new object[] { oGelesen.WebService, oGelesen.Timeout, oGelesen.User });
         }
@@ -125,24 +121,24 @@ namespace Tests
         [Fact]
         public void LagerentnahmeShowsStockRefusesZeroAndMoreThanFreeBooksAndPicksFromSeveralHits()
         {
-            fMain menue = Menue();
+            fMain menue = Menue(oStandIn, "PocketGalteToTests");
             List<string> meldungen = Bedienen(menue, "btUmlagerung_Click", f =>
             {
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
                 Assert.Equal(new[] { "1000", "Schraube M6", 0.25.ToString("0.00"), "STK (180)", "150 STK", "30 STK", "Menge eingeben" },
-                    new[] { "edArtikel", "edArtikelbeschreibung", "edVKPreis", "edVKMasseinheit", "edMengeVerfuegbar", "edMengeReserviert", "laInfo" }.Select(q => Text(f, q)));
+                    new[] { "edArtikel", "edArtikelbeschreibung", "edVKPreis", "edVKMasseinheit", "edMengeVerfuegbar", "edMengeReserviert", "laInfo" }.Select(q => Dialoge.Text(f, q)));
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "0";
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal("Menge 0 ist nicht gültig", Text(f, "laInfo"));
+                Assert.Equal("Menge 0 ist nicht gültig", Dialoge.Text(f, "laInfo"));
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "151";
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal("Nettoverfügbarkeit nicht ausreichend!", Text(f, "laInfo"));
+                Assert.Equal("Nettoverfügbarkeit nicht ausreichend!", Dialoge.Text(f, "laInfo"));
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "5";
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal(new[] { "", "Scan Artikel" }, new[] { Text(f, "edArtikel"), Text(f, "laInfo") });
+                Assert.Equal(new[] { "", "Scan Artikel" }, new[] { Dialoge.Text(f, "edArtikel"), Dialoge.Text(f, "laInfo") });
                 // "100" finds 1000 and 1001: the search dialog opens, and its first row (1001) is taken.
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "100");
-                Assert.Equal("1001 Schraube M8", Text(f, "edArtikel") + " " + Text(f, "edArtikelbeschreibung"));
+                Assert.Equal("1001 Schraube M8", Dialoge.Text(f, "edArtikel") + " " + Dialoge.Text(f, "edArtikelbeschreibung"));
             });
             Assert.Equal(new[] { "Menge 5 buchen ?", "Erfolgreich gebucht! Neuer Bestand: 145" }, meldungen);
             Assert.Equal(145, Netto("A1"));
@@ -151,12 +147,12 @@ namespace Tests
         [Fact]
         public void LagerzugangBooksWithoutAvailabilityCheck()
         {
-            fMain menue = Menue();
+            fMain menue = Menue(oStandIn, "PocketGalteToTests");
             List<string> meldungen = Bedienen(menue, "button1_Click", f =>
             {
-                Assert.Equal("Zugang buchen", Text(f, "btBuchen"));
+                Assert.Equal("Zugang buchen", Dialoge.Text(f, "btBuchen"));
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "8001234567888");
-                Assert.Equal("1001 40 STK", Text(f, "edArtikel") + " " + Text(f, "edMengeVerfuegbar"));
+                Assert.Equal("1001 40 STK", Dialoge.Text(f, "edArtikel") + " " + Dialoge.Text(f, "edMengeVerfuegbar"));
                 // More than the 40 free: a receipt is not checked.
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "60";
                 Dialoge.Klick(f, "btBuchen_Click");
@@ -168,7 +164,7 @@ namespace Tests
         [Fact]
         public void InventarRecordsTheCount()
         {
-            fMain menue = Menue();
+            fMain menue = Menue(oStandIn, "PocketGalteToTests");
             List<string> meldungen = Bedienen(menue, "btnInventar_Click", f =>
             {
                 Assert.IsType<fRALNONOInventar>(f);

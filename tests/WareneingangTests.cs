@@ -18,24 +18,7 @@ namespace Tests
 
         public WareneingangTests(StandIn inStandIn) { oStandIn = inStandIn; inStandIn.Connect(); }
 
-        static string Text(object inForm, string inControl)
-        {
-            return Dialoge.Feld<Control>(inForm, inControl).Text;
-        }
 
-        /// <summary>The menu as fMain_Load and fLogin leave it (as in PocketGalteToTests): settings loaded, user ADMIN with its user context.</summary>
-        fMain Menue()
-        {
-            PocketGalteToTechnik.Settings = Common.LoadSettings<PocketGalteToTechnikSettings>("WareneingangTests");
-            oStandIn.Connect();
-            Pocket.RALNONO.Selravel.BenutzerNS.UserContext oUserContext = null;
-            Assert.True(BenutzerProxy.Try(q => q.GetUserContext("ADMIN", out oUserContext)).ResultOK);
-            PocketGalteToTechnik.Settings.Language = "DE";
-            PocketGalteToTechnik.Settings.User = "ADMIN";
-            PocketGalteToTechnik.Settings.UserID = "U1";
-            PocketGalteToTechnik.Settings.oUserContext = oUserContext;
-            return new fMain();
-        }
 
         /// <summary>
         /// Opens fWareneingang through the menu's handler and runs inSchritte on it (with the Dialoge, whose
@@ -94,22 +77,22 @@ namespace Tests
         [Fact]
         public void WareneingangBooksTheReceiptAsDeliveryNoteAndClosesAFullyReceivedOrder()
         {
-            fMain menue = Menue();
+            fMain menue = PocketGalteToTests.Menue(oStandIn, "WareneingangTests");
             double bestandA1 = Bestand("A1"), bestandA4 = Bestand("A4");
             List<string> meldungen = Bedienen(menue, (f, dialoge) =>
             {
                 Assert.Equal(new[] { "BE-2026-0001 - Schrauben Huber GmbH", "BE-2026-0002 - Eisenwaren Rossi" }, Bestellungen(f));
-                Assert.Equal("Bestellung scannen oder wählen", Text(f, "laInfo"));
+                Assert.Equal("Bestellung scannen oder wählen", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edBestellung", "edBestellung_KeyPress", "be-2026-0001");
-                Assert.Equal("BE-2026-0001 Schrauben Huber GmbH", Text(f, "edBestellung") + " " + Text(f, "edLieferant"));
+                Assert.Equal("BE-2026-0001 Schrauben Huber GmbH", Dialoge.Text(f, "edBestellung") + " " + Dialoge.Text(f, "edLieferant"));
                 Assert.Equal(new[] { "1000 200 50", "1001 100 0" }, Positionen(f));
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
                 Assert.Equal(new[] { "Schraube M6", "STK (offen 150)", "Menge eingeben" },
-                    new[] { "edArtikelbeschreibung", "edVKMasseinheit", "laInfo" }.Select(q => Text(f, q)));
+                    new[] { "edArtikelbeschreibung", "edVKMasseinheit", "laInfo" }.Select(q => Dialoge.Text(f, q)));
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "30";
                 Dialoge.Klick(f, "btBuchen_Click");
                 // Reset for the next article; the order, still open, shows what it has received now.
-                Assert.Equal(new[] { "BE-2026-0001", "", "Artikel scannen" }, new[] { "edBestellung", "edArtikel", "laInfo" }.Select(q => Text(f, q)));
+                Assert.Equal(new[] { "BE-2026-0001", "", "Artikel scannen" }, new[] { "edBestellung", "edArtikel", "laInfo" }.Select(q => Dialoge.Text(f, q)));
                 Assert.Equal(new[] { "1000 200 80", "1001 100 0" }, Positionen(f));
                 // The second order, chosen in the list and received in full, is done and leaves the list.
                 Dialoge.Feld<ComboBox>(f, "cbBestellungen").SelectedIndex = 1;
@@ -118,7 +101,7 @@ namespace Tests
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "24";
                 Dialoge.Klick(f, "btBuchen_Click");
                 Assert.Equal(new[] { "BE-2026-0001 - Schrauben Huber GmbH" }, Bestellungen(f));
-                Assert.Equal(new[] { "", "Bestellung scannen oder wählen" }, new[] { Text(f, "edBestellung"), Text(f, "laInfo") });
+                Assert.Equal(new[] { "", "Bestellung scannen oder wählen" }, new[] { Dialoge.Text(f, "edBestellung"), Dialoge.Text(f, "laInfo") });
             });
             var oDienst = Dialoge.Feld<Dictionary<string, KeyValuePair<Type, object>>>(oStandIn.Host, "diServices")["EinkaufService.svc"].Value;
             List<SelravelServer.Satz.EKLieferschein> liLieferscheine = Dialoge.Feld<SelravelServer.Daten>(oDienst, "oDaten").EKLieferscheine;
@@ -132,25 +115,25 @@ namespace Tests
         [Fact]
         public void WareneingangRefusesAnArticleNotInTheOrderAndQuantityZeroAndBooksMoreThanOpenOnlyWhenConfirmed()
         {
-            fMain menue = Menue();
+            fMain menue = PocketGalteToTests.Menue(oStandIn, "WareneingangTests");
             double bestand = Bestand("A4");
             List<string> meldungen = Bedienen(menue, (f, dialoge) =>
             {
                 Dialoge.Eingabe(f, "edBestellung", "edBestellung_KeyPress", "BE-2026-9999");
-                Assert.Equal("Keine offene Bestellung BE-2026-9999", Text(f, "laInfo"));
+                Assert.Equal("Keine offene Bestellung BE-2026-9999", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edBestellung", "edBestellung_KeyPress", "BE-2026-0001");
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "2000");
-                Assert.Equal(new[] { "", "Artikel 2000 ist nicht in der Bestellung" }, new[] { Text(f, "edArtikel"), Text(f, "laInfo") });
+                Assert.Equal(new[] { "", "Artikel 2000 ist nicht in der Bestellung" }, new[] { Dialoge.Text(f, "edArtikel"), Dialoge.Text(f, "laInfo") });
                 Assert.False(Dialoge.Feld<Button>(f, "btBuchen").Enabled);
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1001");
-                Assert.Equal("STK (offen 100)", Text(f, "edVKMasseinheit"));
+                Assert.Equal("STK (offen 100)", Dialoge.Text(f, "edVKMasseinheit"));
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "0";
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal("Menge 0 ist nicht gültig", Text(f, "laInfo"));
+                Assert.Equal("Menge 0 ist nicht gültig", Dialoge.Text(f, "laInfo"));
                 dialoge.Antwort = DialogResult.No;
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "101";
                 Dialoge.Klick(f, "btBuchen_Click");
-                Assert.Equal("1001 101", Text(f, "edArtikel") + " " + Text(f, "edMenge"));
+                Assert.Equal("1001 101", Dialoge.Text(f, "edArtikel") + " " + Dialoge.Text(f, "edMenge"));
             });
             Assert.Equal(new[] { "Menge 101 ist mehr als offen (100). Trotzdem buchen ?" }, meldungen);
             Assert.Equal(bestand, Bestand("A4"));
