@@ -267,7 +267,7 @@ namespace SelravelServer
         public ServiceResult AuslagerungPicking(string inVklfsbewid, string inPaletteSnid, double inMenge, bool inMengeSpecified)
         {
             Satz.Ladelistenposition position = OffenePositionen().FirstOrDefault(q => q.ID == inVklfsbewid);
-            if (position == null) { return Antwort.NichtGefunden<ServiceResult>("Ladelistenposition", "Posizione della packinglist", "Loading list line", inVklfsbewid); }
+            if (position == null) { return Antwort.NichtGefunden<ServiceResult>("Ladelistenposition", "Posizione della lista di carico", "Loading list position", inVklfsbewid); }
             if (!oDaten.Paletten.Any(q => q.Snid == inPaletteSnid)) { return Antwort.NichtGefunden<ServiceResult>("Palette", "Pallet", "Pallet", inPaletteSnid); }
             if (!inMengeSpecified || inMenge <= 0 || inMenge > position.Menge - position.MengeKommissioniert)
             {
@@ -293,7 +293,7 @@ namespace SelravelServer
         public ServiceResult AuslagerungPickingAbschluss(string inVklfsID)
         {
             Satz.Ladeliste ladeliste = oDaten.Ladelisten.FirstOrDefault(q => q.VklfsID == inVklfsID && !q.Abgeschlossen);
-            if (ladeliste == null) { return Antwort.NichtGefunden<ServiceResult>("Ladeliste", "Packinglist", "Loading list", inVklfsID); }
+            if (ladeliste == null) { return Antwort.NichtGefunden<ServiceResult>("Ladeliste", "Lista di carico", "Loading list", inVklfsID); }
             ladeliste.Abgeschlossen = true;
             return Antwort.Ok<ServiceResult>();
         }
@@ -314,7 +314,7 @@ namespace SelravelServer
         {
             outList = null;
             Satz.Ladeliste ladeliste = oDaten.Ladelisten.FirstOrDefault(q => q.VklfsID == inVklfsID && !q.Abgeschlossen);
-            if (ladeliste == null) { return Antwort.NichtGefunden<ServiceResult>("Ladeliste", "Packinglist", "Loading list", inVklfsID); }
+            if (ladeliste == null) { return Antwort.NichtGefunden<ServiceResult>("Ladeliste", "Lista di carico", "Loading list", inVklfsID); }
             outList = ladeliste.Positionen.Select(q => new Auslagerungsbewegung {
                 Artid = q.ArtID, Artkode = AbbildArtikel(q.ArtID).Artkode, Menge = q.Menge, MengeSpecified = true,
                 MengeKommissioniert = q.MengeKommissioniert, MengeKommissioniertSpecified = true,
@@ -327,9 +327,9 @@ namespace SelravelServer
         {
             outList = null;
             if (!oDaten.Paletten.Any(q => q.Snid == inPaletteSnid)) { return Antwort.NichtGefunden<ServiceResult>("Palette", "Pallet", "Pallet", inPaletteSnid); }
-            outList = Inhalt(inPaletteSnid).GroupBy(q => q.ChargeSnid).Select(q => new Chargenlagermenge {
-                Artid = ArtidDerCharge(q.Key), Artkode = AbbildArtikel(ArtidDerCharge(q.Key)).Artkode, Snid = q.Key,
-                Chargennr = oDaten.Seriennummern.First(s => s.Snid == q.Key).Snseriennummer, Menge = q.Sum(e => e.Menge), MengeSpecified = true }).ToArray();
+            outList = Inhalt(inPaletteSnid).GroupBy(q => oDaten.Seriennummern.First(s => s.Snid == q.ChargeSnid)).Select(q => new Chargenlagermenge {
+                Artid = q.Key.Artid, Artkode = AbbildArtikel(q.Key.Artid).Artkode, Snid = q.Key.Snid,
+                Chargennr = q.Key.Snseriennummer, Menge = q.Sum(e => e.Menge), MengeSpecified = true }).ToArray();
             return Antwort.Ok<ServiceResult>();
         }
     }
