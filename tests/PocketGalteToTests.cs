@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Pocket.RALNONO.Selravel;
@@ -162,12 +163,26 @@ namespace Tests
         }
 
         [Fact]
-        public void InventarRecordsTheCount()
+        public void InventarShowsTheTextsOfTheSettingsLanguageAndRecordsTheCount()
         {
-            fMain menue = Menue(oStandIn, "PocketGalteToTests");
+            // Only the program's own start may fill the shared texts, not another test.
+            foreach (FieldInfo oText in typeof(RALNONOText).GetFields(BindingFlags.Public | BindingFlags.Static)) { oText.SetValue(null, null); }
+            PocketGalteToTechnikSettings oSetting = Common.LoadSettings<PocketGalteToTechnikSettings>("PocketGalteToTechnik");
+            oSetting.WebService = oStandIn.Host.BaseUrl;
+            oSetting.Language = "EN";
+            oSetting.Save();
+            fMain menue = new fMain();
+            using (new Dialoge(f =>
+            {
+                Dialoge.Feld<TextBox>(f, "edBenutzer").Text = "admin";
+                Dialoge.Eingabe(f, "edPasswort", "edPasswort_KeyPress", "admin");
+            }))
+            {
+                Dialoge.Klick(menue, "fMain_Load");
+            }
             List<string> meldungen = Bedienen(menue, "btnInventar_Click", f =>
             {
-                Assert.IsType<fRALNONOInventar>(f);
+                Assert.Equal(new[] { "Inventory", "Enter inventory code" }, new[] { f.Text, Dialoge.Text(f, "laInfo") });
                 Dialoge.Eingabe(f, "edInventarkode", "edInventarkode_KeyPress", "inv2026");
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
                 Dialoge.Eingabe(f, "edStellplatz", "edStellplatz_KeyPress", "A-01-01");

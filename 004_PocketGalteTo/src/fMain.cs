@@ -97,6 +97,8 @@ namespace PocketGalteTo
 
 
                 }
+                // The shared forms (fRALNONOInventar) read their texts in the settings' language.
+                new RALNONOText().Initializiation(PocketGalteToTechnik.Settings.Language);
 
                 // For example "V: 01.02. - " followed by the user's name.
                 laInfo.Text = string.Format("{0} - {1}", laInfo.Text, oBenutzer.Name); 
@@ -122,6 +124,7 @@ namespace PocketGalteTo
         {
             fConfig oConfig = new fConfig();
             oConfig.ShowDialog();
+            new RALNONOText().Initializiation(PocketGalteToTechnik.Settings.Language);
 
             // The label is rebuilt after config; with no user loaded it shows only the version.
             if (oBenutzer != null)
