@@ -85,7 +85,7 @@ namespace Tests
                 }
                 Dialoge.Eingabe(f, "edBenutzer", "edBenutzer_KeyPress", "lager");
                 Dialoge.Eingabe(f, "edPasswort", "edPasswort_KeyPress", "lager");
-                if (f.Visible) { Dialoge.Klick(f, "btBeenden_Click"); }
+                if (f.Visible) { f.DialogResult = DialogResult.Cancel; }
             }))
             {
                 Dialoge.Klick(menue, "fMain_Load");

@@ -31,7 +31,7 @@ namespace Tests
                 Dialoge.Eingabe(f, "edAuftrag", "edAuftrag_KeyPress", "A-2026-100");
                 Dialoge.Klick(f, "btFreigabe_Click");
             });
-            Assert.Equal(new[] { "Auftrag freigeben?", "Auftrag freigeben?", "Auftrag freigeben", "Auftrag freigeben?", "Auftrag A-2026-100 ist bereits freigegeben" }, meldungen);
+            Assert.Equal(new[] { "Auftrag freigeben?", "Auftrag freigeben?", "Auftrag freigegeben", "Auftrag freigeben?", "Auftrag A-2026-100 ist bereits freigegeben" }, meldungen);
         }
 
         [Fact]
@@ -55,6 +55,8 @@ namespace Tests
                 Dialoge.Eingabe(f, "edLadeliste", "edLadeliste_KeyPress", "ll-2026-003");
                 Assert.Equal(new[] { "LL-2026-003", "Scan Palette" }, new[] { Dialoge.Text(f, "edLadeliste"), Dialoge.Text(f, "laInfo") });
                 Dialoge.Eingabe(f, "edPalette", "edPalette_KeyPress", "PAL-0003");
+                Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "9999");
+                Assert.Equal("Artikel 9999 nicht gefunden", Dialoge.Text(f, "laInfo"));
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "2000");
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
                 Dialoge.Eingabe(f, "edMenge", "edMenge_KeyPress", "5");

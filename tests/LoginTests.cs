@@ -49,7 +49,7 @@ namespace Tests
             {
                 Dialoge.Feld<TextBox>(f, "edBenutzer").Text = "ADMIN";
                 Dialoge.Eingabe(f, "edPasswort", "edPasswort_KeyPress", "admin");
-                Dialoge.Klick(f, "btBeenden_Click");
+                f.DialogResult = DialogResult.Cancel;
             }))
             {
                 ok = fRALNONOLogin.Execute(new fConfig(), "1.0", true);

@@ -221,7 +221,7 @@ namespace BellaTia
                 ScanAuftrag = "Scan Auftrag";
                 FreigabeBestaetigen = "Freigabe bestätigen";
                 AbfrageFreigabeVersand = "Auftrag freigeben?";
-                AuftragFreigegeben = "Auftrag freigeben";
+                AuftragFreigegeben = "Auftrag freigegeben";
                 ErsetzenPalette = "Ersetzen Palette";
                 AltePalette = "Alte Palette";
                 NeuePalette = "Neue Palette";
@@ -282,7 +282,7 @@ namespace BellaTia
                 MengeGroesserMengeLadelisteWeiter = "Quantità > quantità packinglist. Continuare?";
                 MengeGroesserMengeLadeliste = "Quantità maggiore della quantità della packinglist";
                 Menge0AbfrageWeiter = "Quantità è 0. Continuare?";
-                MengeUngleich0 = "Quantità deve essere 0";
+                MengeUngleich0 = "Quantità deve essere diversa da 0";
                 UmbuchungGespeichert = "Movimento salvato";
                 MengeAufStellplatzNichtAusreichend = "Quantità dell'ubicazione non sufficiente";
                 Abgeschlossen = "Concluso";
@@ -403,7 +403,7 @@ namespace BellaTia
                 MengeGroesserMengeLadelisteWeiter = "Quantity > packinglist quantity. Go on anyway?";
                 MengeGroesserMengeLadeliste = "Quantity bigger than packinglist quantity";
                 Menge0AbfrageWeiter = "Quantity is 0. Go on anyway?";
-                MengeUngleich0 = "Quantity must be 0";
+                MengeUngleich0 = "Quantity must not be 0";
                 UmbuchungGespeichert = "Transaction saved";
                 MengeAufStellplatzNichtAusreichend = "Storing pos. quantity not sufficient";
                 Abgeschlossen = "Closed";

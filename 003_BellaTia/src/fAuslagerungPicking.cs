@@ -218,7 +218,10 @@ namespace BellaTia
                     laInfo.Text = Common.GetErrorFromServiceResult(oServiceResult, BellaTiaTechnik.Settings.Language);
                     return;
                 }
-                SetLadeliste(liLadelisten.FirstOrDefault(q => q.Vklfskey == edLadeliste.Text.Trim().ToUpper()));
+                string sLadeliste = edLadeliste.Text.Trim().ToUpper();
+                SetLadeliste(liLadelisten.FirstOrDefault(q => q.Vklfskey == sLadeliste));
+                if (oLadeliste == null && sLadeliste != "")
+                    laInfo.Text = string.Format("{0} {1} {2}", BellaTiaTechnikText.Ladeliste, sLadeliste, RALNONOText.NichtVorhanden);
             }
         }
 
@@ -233,10 +236,13 @@ namespace BellaTia
         {
             if (e.KeyChar == (char)13)
             {
-                if (oPaletteHelper.Execute())
+                // On failure the helper's message stays in laInfo, as in Einlagerung Picking.
+                bool bGefunden = oPaletteHelper.Execute();
+                if (bGefunden)
                     LesenPalettenlagermenge();
                 SetButtonState();
-                CheckDataSetFocus();
+                if (bGefunden)
+                    CheckDataSetFocus();
             }
         }
 
@@ -245,13 +251,15 @@ namespace BellaTia
         {
             if (e.KeyChar == (char)13)
             {
-                if (oArtikelHelper.Execute() && GetBewegung() == null)
+                bool bGefunden = oArtikelHelper.Execute();
+                if (bGefunden && GetBewegung() == null)
                 {
                     MessageBox.Show(BellaTiaTechnikText.ArtikelFalsch, BellaTiaTechnikText.AuslagernPicking, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                     ClearArtikel();
                 }
                 SetButtonState();
-                CheckDataSetFocus();
+                if (bGefunden)
+                    CheckDataSetFocus();
             }
         }
 

@@ -22,7 +22,7 @@ namespace Pocket.RALNONO.Selravel.Selravel_App
         private Button btnConfig;
 
         /// <summary>
-        /// Returns true once a user is logged in, false when the dialog was ended. inConfigForm is
+        /// Returns true once a user is logged in, false when the dialog was closed otherwise. inConfigForm is
         /// shown by the config button; with inLizenzPruefen the device licence is checked as well.
         /// </summary>
         public static bool Execute(Form inConfigForm, string inVersion, bool inLizenzPruefen)
@@ -91,8 +91,8 @@ namespace Pocket.RALNONO.Selravel.Selravel_App
 
         private void btBeenden_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
+            // "Ende" ends the program at once, as PocketGalteTo's own login does.
+            System.Diagnostics.Process.GetCurrentProcess().Kill();
         }
 
         private void btnConfig_Click(object sender, EventArgs e)
