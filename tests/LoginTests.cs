@@ -17,7 +17,8 @@ namespace Tests
         public void LoginRefusesEmptyUserAndWrongPasswordThenLogsIn()
         {
             CommonSetting oSetting = Common.LoadSettings<CommonSetting>("LoginTests");
-            oSetting.Language = "DE";
+            // The server's refusal comes in the settings' language.
+            oSetting.Language = "IT";
             bool ok;
             using (var dialoge = new Dialoge(f =>
             {
@@ -30,7 +31,7 @@ namespace Tests
             }))
             {
                 ok = fRALNONOLogin.Execute(new fConfig(), "1.0", false);
-                Assert.Equal(new[] { "Benutzer einfügen...", "Benutzer oder Passwort falsch" }, dialoge.Meldungen);
+                Assert.Equal(new[] { "Benutzer einfügen...", "Utente o password errati" }, dialoge.Meldungen);
             }
             Assert.True(ok);
             Assert.Equal("U1", oSetting.UserID);

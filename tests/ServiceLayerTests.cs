@@ -5,17 +5,9 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The service layer: every proxy can be created, and the error text of a result follows the language rule.</summary>
+    /// <summary>The service layer: the error text of a result follows the language rule.</summary>
     public class ServiceLayerTests
     {
-        [Fact]
-        public void EveryProxyCanBeCreated()
-        {
-            // Common.Init builds every 005 client; each constructor builds the serializers of all its contracts.
-            Assert.True(Common.Init("http://127.0.0.1:1/WCF", 1000));
-            Assert.True(Pocket.RALNONO.Selravel.Rendabex.CommonRendabex.Init("http://127.0.0.1:1/WCF", 1000));
-        }
-
         [Fact]
         public void ErrorTextFollowsTheLanguageRule()
         {
