@@ -39,9 +39,8 @@ namespace Tests
         }
 
         [Fact]
-        public void SaveIsRefusedBeforeLoadThenSavedValueLoadsAgain()
+        public void SaveIsRefusedBeforeLoadThenSavedValueLoadsAgainIntoItsOwnFile()
         {
-            BaseSettings.ConfigName = "";
             var o = new ProbeSettings { Adresse = "http://x" };
             Assert.False(o.Save());
             File.Delete(FileOf("Probe2"));
@@ -51,6 +50,12 @@ namespace Tests
             var p = new ProbeSettings();
             p.Load("Probe2");
             Assert.Equal("http://127.0.0.1:1/WCF", p.Adresse);
+            File.WriteAllText(FileOf("Probe3"), "<?xml version='1.0'?><configuration><Server><WebServiceAdresse>http://c</WebServiceAdresse></Server></configuration>");
+            var q = new ProbeSettings();
+            q.Load("Probe3");
+            Assert.True(p.Save());
+            q.Load("Probe3");
+            Assert.Equal("http://c", q.Adresse);
         }
     }
 }

@@ -7,7 +7,7 @@ namespace RALNONO {
   /// so they can call Config.ReadConfig and WriteConfig.
   /// </summary>
   public class BaseSettings {
-    public static string ConfigName = "";
+    public string ConfigName = "";
 
     public bool Load(string inConfigName) {
       if (Config.OpenConfig(inConfigName)) {
