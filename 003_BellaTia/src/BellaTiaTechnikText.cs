@@ -182,7 +182,7 @@ namespace BellaTia
                 ZielStellplatz = "Zielstell.";
                 QuellDepotEingeben = "Quelledepot eingeben";
                 QuellStellplatzEingeben = "Quellstellplatz eingeben";
-                ZielDepotEingeben = "Zieldepot eingegeben";
+                ZielDepotEingeben = "Zieldepot eingeben";
                 ZielStellplatzEingeben = "Zielstellplatz eingeben";
                 Umbuchung = "Umbuchung";
                 LagerschabloneWareneingangNichtGefunden = "Lagerschablone für Wareneingang nicht gefunden";
@@ -397,7 +397,7 @@ namespace BellaTia
                 ArtikelFalschWeiter = "Wrong article scanned. Go on?";
                 MengeEingeben = "Enter quantity";
                 // This later assignment is what English screens show for ScanStellplatz.
-                ScanStellplatz = "Before scan storing pos.";
+                ScanStellplatz = "Scan storing pos.";
                 ArtikelFalsch = "Wrong article!";
                 StellplatzFalschWeiter = "Storing pos. does not match order. Go on?";
                 MengeGroesserMengeLadelisteWeiter = "Quantity > packinglist quantity. Go on anyway?";

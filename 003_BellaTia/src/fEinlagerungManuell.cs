@@ -90,12 +90,11 @@ namespace BellaTia
                 this.cbArtikelPalettentyp.Focus();
                 return;
             }
-            // A missing remark puts focus back on the pallet field, not on the remark box.
             if (String.IsNullOrEmpty(this.edBeschreibung.Text))
             {
                 this.SetButtonState();
                 this.laInfo.Text = BellaTiaTechnikText.BeschreibungEingeben;
-                this.edPalette.Focus();
+                this.edBeschreibung.Focus();
                 return;
             }
             this.laInfo.Text = "";

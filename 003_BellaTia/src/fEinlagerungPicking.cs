@@ -561,6 +561,7 @@ namespace BellaTia
         {
             fAuslagerungPicking oFAuslagerungPicking = new fAuslagerungPicking();
             oFAuslagerungPicking.ShowDialog();
+            oFAuslagerungPicking.Dispose();
         }
 
 

@@ -49,9 +49,7 @@ namespace BellaTia
 
     private void SetButtonState()
     {
-      // Only the old pallet code is checked here, so the button is enabled while the new code is
-      // still empty.
-      this.btErsetzen.Enabled = !string.IsNullOrEmpty(this.edPalette.Text);
+      this.btErsetzen.Enabled = !string.IsNullOrEmpty(this.edPalette.Text) && !string.IsNullOrEmpty(this.edPaletteNeu.Text);
     }
 
     /// <summary>

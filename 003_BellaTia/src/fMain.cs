@@ -111,6 +111,7 @@ namespace BellaTia
     {
       fAuslagerungPicking f1 = new fAuslagerungPicking();
       f1.ShowDialog();
+      f1.Dispose();
     }
 
     private void btnEinlagernPicking_Click(object sender, EventArgs e)

@@ -68,7 +68,7 @@ namespace BellaTia
       {
         // Sorts newest first by Datum. Grid rows follow this array order, so CurrentRowIndex
         // indexes the array directly.
-        this.liVkLadelisten = this.liVkLadelisten.OrderByDescending<VkLadeliste, DateTime>((Func<VkLadeliste, DateTime>) (q => q.Datum)).ToArray<VkLadeliste>();
+        this.liVkLadelisten = (this.liVkLadelisten ?? new VkLadeliste[0]).OrderByDescending<VkLadeliste, DateTime>((Func<VkLadeliste, DateTime>) (q => q.Datum)).ToArray<VkLadeliste>();
         this.Grid.TableStyles[0].MappingName = this.liVkLadelisten.GetType().Name;
         if (this.liVkLadelisten == null || !((IEnumerable<VkLadeliste>) this.liVkLadelisten).Any<VkLadeliste>())
           return;
