@@ -13,6 +13,7 @@ namespace Tests
     /// <summary>005's own dialogs and scan helpers, through the real forms against the stand-in.</summary>
     public class LibraryDialogTests : IClassFixture<StandIn>
     {
+        const string Nirgends = "http://127.0.0.1:1/WCF/RALNONO.Selravel";
         readonly StandIn oStandIn;
 
         public LibraryDialogTests(StandIn inStandIn)
@@ -132,6 +133,17 @@ namespace Tests
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "9999");
                 Assert.Equal("Artikel 9999 nicht gefunden", Dialoge.Text(f, "laInfo"));
                 Assert.Empty(Zeilen(f));
+                // "Lesen" reads the code typed in.
+                Dialoge.Feld<TextBox>(f, "edArtikel").Text = "1000";
+                Dialoge.Klick(f, "btnLesen_Click");
+                Assert.Equal("Schraube M6 / A-01-01", Dialoge.Text(f, "laArtikelbeschr") + " / " + Dialoge.Text(f, "txStellplatz"));
+                // A failed stock query is shown; so is a scan while the master data can't be reached.
+                ((LagerService)typeof(LagerProxy).GetField("_lagerService", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Url = Nirgends;
+                Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
+                Assert.StartsWith("Exception: ", Dialoge.Text(f, "laInfo"));
+                Common.Init(Nirgends, 1000);
+                Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1001");
+                Assert.StartsWith("Exception: ", Dialoge.Text(f, "laInfo"));
             });
             Assert.Empty(meldungen);
         }
@@ -140,6 +152,7 @@ namespace Tests
         public void ArtikeldepotdatenSavesMinMaxAndStandardBinAndAsksForWhatIsMissing()
         {
             Anmelden();
+            Daten("LagerService").Artikeldepotdaten.Add(new SelravelServer.Satz.Artikeldepot { Artdepotid = "AD9", Artid = "P1", Stplid = "S2" });
             List<string> meldungen = Bedienen(new fRALNONOArtikeldepotdaten(), "btBeenden_Click", f =>
             {
                 Dialoge.Klick(f, "btnSpeichern_Click");
@@ -167,6 +180,9 @@ namespace Tests
                 Assert.False(Dialoge.Feld<TextBox>(f, "edStellplatz").Enabled);
                 Dialoge.Feld<TextBox>(f, "edMinMenge").Text = "5";
                 Dialoge.Eingabe(f, "edMaxMenge", "edMaxMenge_KeyPress", "50");
+                // A record with a bin but no depot: the depot is asked for.
+                Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "euro");
+                Assert.Equal(new[] { "", "", "Depot" }, new[] { "edDepot", "edStellplatz", "laInfo" }.Select(q => Dialoge.Text(f, q)));
             });
             Assert.Equal(new[] { "Gespeichert", "Gespeichert" }, meldungen);
             Assert.Equal("A-01-02 15 600", Artikeldepot("A1", "D1"));
@@ -201,6 +217,7 @@ namespace Tests
         public void InventarStoresTheCountOfASerialNumberAfterCodeDateAndBinChecks()
         {
             Anmelden();
+            Daten("Inventur").Inventuren.Add(new SelravelServer.Satz.Inventur { Lagerinvid = "I9", Lagerinvkode = "INVALLE", Von = DateTime.Today.AddDays(-1), Bis = DateTime.Today.AddDays(1) });
             List<string> meldungen = Bedienen(new fRALNONOInventar(), "btAbbrechen_Click", f =>
             {
                 DateTimePicker edDatum = Dialoge.Feld<DateTimePicker>(f, "edDatum");
@@ -225,17 +242,32 @@ namespace Tests
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "1";
                 Ereignis(Dialoge.Feld<TextBox>(f, "edMenge"), "OnKeyPress", new KeyPressEventArgs('\r'));
                 Assert.Equal(new[] { "INV2026", "" }, new[] { Dialoge.Text(f, "edInventarkode"), Dialoge.Text(f, "edArtikel") });
+                // A stock-take of no one depot asks for no bin.
+                Dialoge.Eingabe(f, "edInventarkode", "edInventarkode_KeyPress", "invalle");
+                Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
+                Assert.Equal("Menge eingeben", Dialoge.Text(f, "laInfo"));
+                Dialoge.Feld<TextBox>(f, "edMenge").Text = "4";
+                Ereignis(Dialoge.Feld<TextBox>(f, "edMenge"), "OnKeyPress", new KeyPressEventArgs('\r'));
             });
-            Assert.Equal(new[] { "Gespeichert" }, meldungen);
-            SelravelServer.Satz.Zaehlung oZaehlung = Daten("Inventur").Zaehlungen.Single();
+            Assert.Equal(new[] { "Gespeichert", "Gespeichert" }, meldungen);
+            List<SelravelServer.Satz.Zaehlung> liZaehlungen = Daten("Inventur").Zaehlungen;
+            SelravelServer.Satz.Zaehlung oZaehlung = liZaehlungen.First();
             Assert.Equal("I1 A2 SN1 SN-0001 S1 1 U1 " + DateTime.Today.ToString("d"), string.Join(" ", oZaehlung.Lagerinvid, oZaehlung.Artid, oZaehlung.Snid,
                 oZaehlung.Seriennummer, oZaehlung.Stplid, oZaehlung.Menge, oZaehlung.UserID, oZaehlung.Datum.ToString("d")));
+            Assert.Equal(new[] { "I9 A1 4" }, liZaehlungen.Skip(1).Select(q => q.Lagerinvid + " " + q.Artid + " " + q.Menge));
         }
 
         [Fact]
         public void StellplatzinfoListsTheArticlesOnTheBin()
         {
             Anmelden();
+            // With no depot that has bins the list stays empty.
+            SelravelServer.Satz.Depot oLager = Daten("LagerService").Depots.First(q => q.Depotid == "D1");
+            oLager.MitStellplatz = 0;
+            try { Bedienen(new fRALNONOStellplatzinfo(), "btBeenden_Click", f => Assert.Empty(Dialoge.Feld<ComboBox>(f, "edDepot").Items)); }
+            finally { oLager.MitStellplatz = 1; }
+            // Stock of an article that is no longer there is left out.
+            Daten("LagerService").Bestand.Add(new SelravelServer.Satz.Bestand { Artid = "A99", Depotid = "D1", Stplid = "S1", Menge = 3 });
             List<string> meldungen = Bedienen(new fRALNONOStellplatzinfo(), "btBeenden_Click", f =>
             {
                 // Only depots with bins, the standard depot chosen.

@@ -275,6 +275,9 @@ namespace Pocket.RALNONO.Selravel
                 case ArtikelEditTextart.suchbegriff:
                     edittextEdit.Text = artSuchtext.Trim();
                     break;
+                case ArtikelEditTextart.kode_suchbegriff:
+                    edittextEdit.Text = string.Format("{0} - {1}", artKode.Trim(), artSuchtext.Trim());
+                    break;
                 case ArtikelEditTextart.beschreibung:
                     edittextEdit.Text = artBeschreibung.Trim();
                     break;
@@ -388,7 +391,7 @@ namespace Pocket.RALNONO.Selravel
                 return true;
 
             Seriennummer oSeriennummer = null;
-            var serviceResult = StammdatenProxy.TryGeneric((x) => { return x.GetSeriennummer(sScan, "", out oSeriennummer); });
+            var serviceResult = StammdatenProxy.Try((x) => { return x.GetSeriennummer(sScan, "", out oSeriennummer); });
             if (serviceResult.ResultOK && oSeriennummer != null)
             {
                 // The box is set to the article code of the serial number, so that ExecuteBase

@@ -30,8 +30,9 @@ namespace Pocket.RALNONO.Selravel
             try
             {
                 WebService = Config.ReadConfig("Server", "WebServiceAdresse");
-                // A missing or non-numeric timeout throws here, so the reads below it are skipped.
-                Timeout = int.Parse(Config.ReadConfig("Server", "WebServiceTimeOut"));
+                int iTimeout;
+                if (int.TryParse(Config.ReadConfig("Server", "WebServiceTimeOut", Timeout.ToString()), out iTimeout))
+                    Timeout = iTimeout;
                 WSUsername = Config.ReadConfig("Server", "WebServiceUsername", "");
                 WSPassword = Config.ReadConfig("Server", "WebServicePassword", "");
                 Language = Config.ReadConfig("User", "Language");
@@ -57,6 +58,7 @@ namespace Pocket.RALNONO.Selravel
             Config.WriteConfig("Server", "WebServicePassword", WSPassword);
             Config.WriteConfig("User", "PDAUser", User);
             Config.WriteConfig("User", "Language", Language);
+            Config.WriteConfig("User", "Dezimaltrennzeichen", Dezimaltrennzeichen);
             Config.WriteConfig("Anzeige", "Aufloesungsart", Aufloesung.ToString());
 
             // Re-initialise so that changed server, timeout or login values apply to later service

@@ -511,7 +511,7 @@ namespace Pocket.RALNONO.Selravel
                                 (artikeldepotdaten.Depot != null && !String.IsNullOrEmpty(this.artikeldepotdaten.Depot.Depotid)))
                             {
                                 oSelectedDepot =
-                                    liDepots.Where(p => p.Depotkode.Trim() == artikeldepotdaten.Depot.Depotkode.Trim())
+                                    (liDepots ?? new Depot[0]).Where(p => p.Depotkode.Trim() == artikeldepotdaten.Depot.Depotkode.Trim())
                                             .FirstOrDefault();
                                 if (oSelectedDepot != null)
                                 {
@@ -524,8 +524,8 @@ namespace Pocket.RALNONO.Selravel
                             {
                                 edStellplatz.Text = artikeldepotdaten.Stellplatz.Stplkode.Trim();
                                 // The place code just written is resolved against the selected
-                                // depot.
-                                oStellplatzHelper.Execute(this.oSelectedDepot.Depotid);
+                                // depot; without one an empty depot id is passed on.
+                                oStellplatzHelper.Execute(this.oSelectedDepot != null ? this.oSelectedDepot.Depotid : "");
                             }
 
                             // Up to three decimals with no trailing zeros, e.g. 12.5 shows "12.5"
@@ -606,11 +606,11 @@ namespace Pocket.RALNONO.Selravel
 
         private void speichern()
         {
-            // Saving needs an article, a depot and, when the depot's Depotsummejestellplatz is not
-            // 0, a storage place. Otherwise the user is led back to the first missing input.
+            // Saving needs an article, a depot and, when the depot's Depotsummejestellplatz is 1, a
+            // storage place. Otherwise the user is led back to the first missing input.
             if (oArtikelHelper.oArtikel == null ||
                 this.oSelectedDepot == null ||
-                this.oSelectedDepot.Depotsummejestellplatz != 0 && this.oStellplatzHelper.oStellplatz == null)
+                this.oSelectedDepot.Depotsummejestellplatz == 1 && this.oStellplatzHelper.oStellplatz == null)
             {
                 SetButtonState();
                 CheckDataSetFocus();

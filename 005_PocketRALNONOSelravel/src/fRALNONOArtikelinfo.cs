@@ -205,6 +205,8 @@ namespace Pocket.RALNONO.Selravel
 								laInfo.Text = Common.GetErrorFromServiceResult(serviceResult, sprID);
 						}
 					}
+					else
+						laInfo.Text = Common.GetErrorFromServiceResult(serviceResult, sprID);
 				}
 				finally
 				{
@@ -250,7 +252,7 @@ namespace Pocket.RALNONO.Selravel
 
 		private void btnLesen_Click(object sender, EventArgs e)
 		{
-			GetDaten();
+			LesenArtikel();
 		}
 		#endregion
 

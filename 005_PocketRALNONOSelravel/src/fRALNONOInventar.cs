@@ -121,7 +121,7 @@ namespace Pocket.RALNONO.Selravel
       // bin when Depotsummejestellplatz is 1.
       this.btSpeichern.Enabled = oLagerinventar != null && oArtikelHelper.oArtikel != null &&
         (oArtikelHelper.oArtikel.Artseriennummer == 0 || !string.IsNullOrEmpty(this.edSeriennummer.Text.Trim())) &&
-        (oLagerinventar.Depot.Depotsummejestellplatz == 0 || oStellplatzHelper.oStellplatz != null);
+        (oLagerinventar.Depot == null || oLagerinventar.Depot.Depotsummejestellplatz == 0 || oStellplatzHelper.oStellplatz != null);
 
       if (oArtikelHelper.oArtikel != null)
       {
@@ -199,7 +199,7 @@ namespace Pocket.RALNONO.Selravel
         return;
       }
 
-      if (oLagerinventar.Depot.Depotsummejestellplatz == 1 && oStellplatzHelper.oStellplatz == null)
+      if (oLagerinventar.Depot != null && oLagerinventar.Depot.Depotsummejestellplatz == 1 && oStellplatzHelper.oStellplatz == null)
       {
         this.laInfo.Text = RALNONOText.ScanStellplatz;
 
@@ -388,7 +388,7 @@ namespace Pocket.RALNONO.Selravel
         this.edDatum.Value > oLagerinventar.Lagerinvdatumbis || oArtikelHelper.oArtikel == null ||
         (oArtikelHelper.oArtikel.Artseriennummer == 1 && 
         string.IsNullOrEmpty(this.edSeriennummer.Text.Trim())) ||
-        (oLagerinventar.Depot.Depotsummejestellplatz == 1 && oStellplatzHelper.oStellplatz == null) ||
+        (oLagerinventar.Depot != null && oLagerinventar.Depot.Depotsummejestellplatz == 1 && oStellplatzHelper.oStellplatz == null) ||
         loMenge == 0)
       {
         SetButtonState();

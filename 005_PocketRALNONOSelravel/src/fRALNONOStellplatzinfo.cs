@@ -329,7 +329,7 @@ namespace Pocket.RALNONO.Selravel
 
                 // Setting SelectedIndex raises SelectedIndexChanged, which already runs
                 // DepotChanged. The call below runs it again after the final choice.
-                edDepot.SelectedIndex = 0;
+                edDepot.SelectedIndex = edDepot.Items.Count > 0 ? 0 : -1;
                 if (oDepot != null)
                 {
                     var items = edDepot.Items.IndexOf(oDepot.Depotkode.Trim());
@@ -396,7 +396,7 @@ namespace Pocket.RALNONO.Selravel
 			{
 	            // Artikel zur Sortierung holen (weil ein Datagrid keine Subeigenschaften ordnen kann)
 	            liStellplatzsummen = liStellplatzsummen.Where
-	                (q => q.Menge > 0)
+	                (q => q.Menge > 0 && q.Artikel != null)
 	                .OrderBy
 	                (q => q.Artikel.Artkode_Hauptartikel)
 	                .ToArray();
@@ -414,7 +414,7 @@ namespace Pocket.RALNONO.Selravel
                     (q => new { Artkode_Hauptartikel = q.Artikel.Artkode_Hauptartikel
                                 , Artsuchtext_Hauptartikel = q.Artikel.Artsuchtext_Hauptartikel
                                 , Artbezeichnung = 
-                                    q.Artikel.Artikeltexte.Where(t => t.Sprid.Trim() == sprID.Trim()).FirstOrDefault() != null ? 
+                                    (q.Artikel.Artikeltexte ?? new StammdatenNS.Artikeltexte[0]).Where(t => t.Sprid.Trim() == sprID.Trim()).FirstOrDefault() != null ? 
                                     q.Artikel.Artikeltexte.Where(t => t.Sprid.Trim() == sprID.Trim()).FirstOrDefault().Artbezeichnungnohtml : 
                                     q.Artikel.Artsuchtext_Hauptartikel
                                 , q.Artikel.Artikeltexte

@@ -981,7 +981,7 @@ namespace Pocket.RALNONO.Selravel
             {
                 e.Handled = true;
                 oSelectedQuellDepot =
-                    liDepots.Where(q => q.Depotkode.Trim() == edQuellDepot.Text.Trim()).FirstOrDefault();
+                    (liDepots ?? new Depot[0]).Where(q => q.Depotkode.Trim() == edQuellDepot.Text.Trim()).FirstOrDefault();
 
                 if (oSelectedQuellDepot == null)
                     edQuellDepot.SelectedIndex = -1;
@@ -998,7 +998,7 @@ namespace Pocket.RALNONO.Selravel
             {
                 e.Handled = true;
                 oSelectedZielDepot =
-                    liDepots.Where(q => q.Depotkode.Trim() == edZielDepot.Text.Trim()).FirstOrDefault();
+                    (liDepots ?? new Depot[0]).Where(q => q.Depotkode.Trim() == edZielDepot.Text.Trim()).FirstOrDefault();
 
                 if (oSelectedZielDepot == null)
                     edZielDepot.SelectedIndex = -1;
