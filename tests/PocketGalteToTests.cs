@@ -131,6 +131,11 @@ namespace Tests
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "0";
                 Dialoge.Klick(f, "btBuchen_Click");
                 Assert.Equal("Menge 0 ist nicht gültig", Dialoge.Text(f, "laInfo"));
+                // A quantity that is no number counts as none.
+                Dialoge.Eingabe(f, "edMenge", "edMenge_KeyPress", "abc");
+                Assert.Equal("Menge eingeben", Dialoge.Text(f, "laInfo"));
+                Dialoge.Klick(f, "btBuchen_Click");
+                Assert.Equal("Menge 0 ist nicht gültig", Dialoge.Text(f, "laInfo"));
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "151";
                 Dialoge.Klick(f, "btBuchen_Click");
                 Assert.Equal("Nettoverfügbarkeit nicht ausreichend!", Dialoge.Text(f, "laInfo"));

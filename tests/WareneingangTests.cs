@@ -130,6 +130,9 @@ namespace Tests
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "0";
                 Dialoge.Klick(f, "btBuchen_Click");
                 Assert.Equal("Menge 0 ist nicht gültig", Dialoge.Text(f, "laInfo"));
+                Dialoge.Eingabe(f, "edMenge", "edMenge_KeyPress", "abc");
+                Dialoge.Klick(f, "btBuchen_Click");
+                Assert.Equal("Menge 0 ist nicht gültig", Dialoge.Text(f, "laInfo"));
                 dialoge.Antwort = DialogResult.No;
                 Dialoge.Feld<TextBox>(f, "edMenge").Text = "101";
                 Dialoge.Klick(f, "btBuchen_Click");

@@ -99,9 +99,8 @@ namespace PocketGalteTo
                 return;
             }
             Decimal fMenge;
-            // Non-numeric input makes Convert.ToDecimal throw, since there is no TryParse here.
-            if (!String.IsNullOrEmpty(edMenge.Text.Trim()))
-                fMenge = Math.Round(Convert.ToDecimal(edMenge.Text), 2);
+            if (Decimal.TryParse(edMenge.Text, out fMenge))
+                fMenge = Math.Round(fMenge, 2);
             else
                 fMenge = 0;
             //
@@ -132,8 +131,8 @@ namespace PocketGalteTo
             edMenge.Text = "0";
             if (!oArtikelHelper.ExecuteList())
             {
-                laInfo.Text = oArtikelHelper.sLastError;
                 CheckDataSetFocus();
+                laInfo.Text = oArtikelHelper.sLastError;
                 SetButtonState();
                 return;
             }
@@ -196,8 +195,8 @@ namespace PocketGalteTo
             // Here the quantity is parsed as Double rather than Decimal, rounded to two places:
             // 3.456 becomes 3.46.
             Double fMenge = 0;
-            if (!String.IsNullOrEmpty(edMenge.Text.Trim()))
-                fMenge = Math.Round(Convert.ToDouble(edMenge.Text), 2);
+            if (Double.TryParse(edMenge.Text, out fMenge))
+                fMenge = Math.Round(fMenge, 2);
             if (fMenge==0)
             {
                 sErrorMessage = "Menge 0 ist nicht gültig";

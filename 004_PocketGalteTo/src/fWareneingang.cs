@@ -139,8 +139,8 @@ namespace PocketGalteTo
                 return;
             }
             Decimal fMenge;
-            if (!String.IsNullOrEmpty(edMenge.Text.Trim()))
-                fMenge = Math.Round(Convert.ToDecimal(edMenge.Text), 2);
+            if (Decimal.TryParse(edMenge.Text, out fMenge))
+                fMenge = Math.Round(fMenge, 2);
             else
                 fMenge = 0;
             if (fMenge == 0)
@@ -231,8 +231,8 @@ namespace PocketGalteTo
                 return;
             }
             Double fMenge = 0;
-            if (!String.IsNullOrEmpty(edMenge.Text.Trim()))
-                fMenge = Math.Round(Convert.ToDouble(edMenge.Text), 2);
+            if (Double.TryParse(edMenge.Text, out fMenge))
+                fMenge = Math.Round(fMenge, 2);
             if (fMenge == 0)
             {
                 sErrorMessage = "Menge 0 ist nicht gültig";
