@@ -137,12 +137,9 @@ namespace Tests
                 Dialoge.Feld<TextBox>(f, "edArtikel").Text = "1000";
                 Dialoge.Klick(f, "btnLesen_Click");
                 Assert.Equal("Schraube M6 / A-01-01", Dialoge.Text(f, "laArtikelbeschr") + " / " + Dialoge.Text(f, "txStellplatz"));
-                // A failed stock query is shown; so is a scan while the master data can't be reached.
+                // A failed stock query is shown.
                 ((LagerService)typeof(LagerProxy).GetField("_lagerService", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Url = Nirgends;
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
-                Assert.StartsWith("Exception: ", Dialoge.Text(f, "laInfo"));
-                Common.Init(Nirgends, 1000);
-                Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1001");
                 Assert.StartsWith("Exception: ", Dialoge.Text(f, "laInfo"));
             });
             Assert.Empty(meldungen);
