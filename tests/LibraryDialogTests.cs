@@ -13,7 +13,6 @@ namespace Tests
     /// <summary>005's own dialogs and scan helpers, through the real forms against the stand-in.</summary>
     public class LibraryDialogTests : IClassFixture<StandIn>
     {
-        const string Nirgends = "http://127.0.0.1:1/WCF/RALNONO.Selravel";
         readonly StandIn oStandIn;
 
         public LibraryDialogTests(StandIn inStandIn)
@@ -138,7 +137,7 @@ namespace Tests
                 Dialoge.Klick(f, "btnLesen_Click");
                 Assert.Equal("Schraube M6 / A-01-01", Dialoge.Text(f, "laArtikelbeschr") + " / " + Dialoge.Text(f, "txStellplatz"));
                 // A failed stock query is shown.
-                ((LagerService)typeof(LagerProxy).GetField("_lagerService", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Url = Nirgends;
+                ((LagerService)typeof(LagerProxy).GetField("_lagerService", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Url = PocketGalteToTests.Nirgends;
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
                 Assert.StartsWith("Exception: ", Dialoge.Text(f, "laInfo"));
             });

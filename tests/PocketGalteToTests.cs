@@ -16,7 +16,7 @@ namespace Tests
     /// <summary>PocketGalteTo: the start and the stock jobs, through its real forms against the stand-in.</summary>
     public class PocketGalteToTests : IClassFixture<StandIn>
     {
-        const string Nirgends = "http://127.0.0.1:1/WCF/RALNONO.Selravel";
+        internal const string Nirgends = "http://127.0.0.1:1/WCF/RALNONO.Selravel";
         readonly StandIn oStandIn;
 
         public PocketGalteToTests(StandIn inStandIn) { oStandIn = inStandIn; inStandIn.Connect(); }

@@ -407,10 +407,10 @@ namespace Pocket.RALNONO.Selravel
 			Grid.DataSource = null;
 			if(liStellplatzsummen != null)
 			{
-                // Only rows with an article are shown. Menge is formatted with at most three
+                // Rows without an article were dropped above. Menge is formatted with at most three
                 // decimals and the unit appended, e.g. 2.5 with unit kg gives "2.5 kg" and 1.23456
                 // gives "1.235 kg". Trim drops the trailing space when the unit is empty.
-                var liAnzeige = liStellplatzsummen.Where(q => q.Artikel != null).Select
+                var liAnzeige = liStellplatzsummen.Select
                     (q => new { Artkode_Hauptartikel = q.Artikel.Artkode_Hauptartikel
                                 , Artsuchtext_Hauptartikel = q.Artikel.Artsuchtext_Hauptartikel
                                 , Artbezeichnung = 
