@@ -123,7 +123,7 @@ namespace Tests
         public void LagerentnahmeShowsStockRefusesZeroAndMoreThanFreeBooksAndPicksFromSeveralHits()
         {
             fMain menue = Menue(oStandIn, "PocketGalteToTests");
-            List<string> meldungen = Bedienen(menue, "btUmlagerung_Click", f =>
+            List<string> meldungen = Bedienen(menue, "btnLagerentnahme_Click", f =>
             {
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "1000");
                 Assert.Equal(new[] { "1000", "Schraube M6", 0.25.ToString("0.00"), "STK (180)", "150 STK", "30 STK", "Menge eingeben" },
@@ -154,7 +154,7 @@ namespace Tests
         public void LagerzugangBooksWithoutAvailabilityCheck()
         {
             fMain menue = Menue(oStandIn, "PocketGalteToTests");
-            List<string> meldungen = Bedienen(menue, "button1_Click", f =>
+            List<string> meldungen = Bedienen(menue, "btnLagerzugang_Click", f =>
             {
                 Assert.Equal("Zugang buchen", Dialoge.Text(f, "btBuchen"));
                 Dialoge.Eingabe(f, "edArtikel", "edArtikel_KeyPress", "8001234567888");

@@ -140,9 +140,9 @@ namespace PocketGalteTo
         }
 
         /// <summary>
-        /// Wired to this form's KeyDown despite its name; F1 logs in, F4 ends the process.
+        /// F1 logs in, F4 ends the process.
         /// </summary>
-        private void fMain_KeyDown(object sender, KeyEventArgs e)
+        private void fLogin_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F1) // login
             {
@@ -311,7 +311,7 @@ namespace PocketGalteTo
             this.Name = "fLogin";
             this.Text = "Login";
             this.Load += new System.EventHandler(this.fLogin_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fMain_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fLogin_KeyDown);
             this.ResumeLayout(false);
 
         }

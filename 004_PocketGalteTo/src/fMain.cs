@@ -137,10 +137,10 @@ namespace PocketGalteTo
         }
 
 
-        private void btUmlagerung_Click(object sender, EventArgs e)
+        private void btnLagerentnahme_Click(object sender, EventArgs e)
         {
-            fLagerAbgang oUmlagerung = new fLagerAbgang();
-            oUmlagerung.ShowDialog();
+            fLagerAbgang oEntnahme = new fLagerAbgang();
+            oEntnahme.ShowDialog();
 
         }
 
@@ -150,10 +150,7 @@ namespace PocketGalteTo
             oInventur.ShowDialog();
         }
 
-        /// <summary>
-        /// Wired to btnLagerzugang.
-        /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnLagerzugang_Click(object sender, EventArgs e)
         {
             fLagerZugang oZugang = new fLagerZugang();
             oZugang.ShowDialog();
@@ -189,7 +186,7 @@ namespace PocketGalteTo
         Button btConfig;
         Button btClose;
         TextBox laInfo;
-        Button btUmlagerung;
+        Button btnLagerentnahme;
         Button btnInventar;
         Button btnLagerzugang;
         Button btnWareneingang;
@@ -204,7 +201,7 @@ namespace PocketGalteTo
             this.btConfig = new System.Windows.Forms.Button();
             this.btClose = new System.Windows.Forms.Button();
             this.laInfo = new System.Windows.Forms.TextBox();
-            this.btUmlagerung = new System.Windows.Forms.Button();
+            this.btnLagerentnahme = new System.Windows.Forms.Button();
             this.btnInventar = new System.Windows.Forms.Button();
             this.btnLagerzugang = new System.Windows.Forms.Button();
             this.btnWareneingang = new System.Windows.Forms.Button();
@@ -243,16 +240,16 @@ namespace PocketGalteTo
             this.laInfo.TabIndex = 74;
             this.laInfo.TabStop = false;
             // 
-            // btUmlagerung
+            // btnLagerentnahme
             // 
-            this.btUmlagerung.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.btnLagerentnahme.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btUmlagerung.Location = new System.Drawing.Point(3, 30);
-            this.btUmlagerung.Name = "btUmlagerung";
-            this.btUmlagerung.Size = new System.Drawing.Size(632, 32);
-            this.btUmlagerung.TabIndex = 78;
-            this.btUmlagerung.Text = "Lagerentnahme";
-            this.btUmlagerung.Click += new System.EventHandler(this.btUmlagerung_Click);
+            this.btnLagerentnahme.Location = new System.Drawing.Point(3, 30);
+            this.btnLagerentnahme.Name = "btnLagerentnahme";
+            this.btnLagerentnahme.Size = new System.Drawing.Size(632, 32);
+            this.btnLagerentnahme.TabIndex = 78;
+            this.btnLagerentnahme.Text = "Lagerentnahme";
+            this.btnLagerentnahme.Click += new System.EventHandler(this.btnLagerentnahme_Click);
             // 
             // btnInventar
             // 
@@ -274,7 +271,7 @@ namespace PocketGalteTo
             this.btnLagerzugang.Size = new System.Drawing.Size(632, 32);
             this.btnLagerzugang.TabIndex = 85;
             this.btnLagerzugang.Text = "Lagerzugang";
-            this.btnLagerzugang.Click += new System.EventHandler(this.button1_Click);
+            this.btnLagerzugang.Click += new System.EventHandler(this.btnLagerzugang_Click);
             // 
             // btnWareneingang
             // 
@@ -297,7 +294,7 @@ namespace PocketGalteTo
             this.Controls.Add(this.btnWareneingang);
             this.Controls.Add(this.btnLagerzugang);
             this.Controls.Add(this.btnInventar);
-            this.Controls.Add(this.btUmlagerung);
+            this.Controls.Add(this.btnLagerentnahme);
             this.Controls.Add(this.btConfig);
             this.Controls.Add(this.btClose);
             this.Controls.Add(this.laInfo);
