@@ -1,5 +1,3 @@
-using RALNONO;
-
 namespace RALNONO {
 
   /// <summary>

@@ -56,7 +56,7 @@ namespace RALNONO {
     static XmlNode FindNode(string inName, XmlNode inNode) {
       foreach (XmlNode n in inNode.ChildNodes) {
         // Element names match case-insensitively, so "Window" finds "window".
-        if (String.Compare(n.Name.ToString(), inName, true) == 0) {
+        if (String.Compare(n.Name, inName, true) == 0) {
           return n;
         }
       }
