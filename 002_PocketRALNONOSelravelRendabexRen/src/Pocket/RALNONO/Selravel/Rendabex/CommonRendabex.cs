@@ -4,22 +4,20 @@ namespace Pocket.RALNONO.Selravel.Rendabex {
     public static class CommonRendabex {
         public static bool Init(string inWebService, int inTimeout) {
             // Common.Init must succeed first. On failure the static proxy is left unchanged.
-            bool result = Common.Init(inWebService, inTimeout);
-
-            if (!result) {
+            if (!Common.Init(inWebService, inTimeout)) {
                 return false;
             }
 
-            RendabexService RendabexService = new RendabexService();
+            RendabexService oRendabexService = new RendabexService();
 
             // inWebService should have no trailing slash, because "/RendabexService.svc" is
             // appended as is.
-            RendabexService.Url = inWebService + "/RendabexService.svc";
+            oRendabexService.Url = inWebService + "/RendabexService.svc";
             // The proxy Timeout is in milliseconds.
-            RendabexService.Timeout = inTimeout;
+            oRendabexService.Timeout = inTimeout;
 
             // This replaces any proxy set by an earlier Init call.
-            RendabexProxy._RendabexService = RendabexService;
+            RendabexProxy._RendabexService = oRendabexService;
 
             return true;
         }
