@@ -436,9 +436,9 @@ namespace Pocket.RALNONO.Selravel
                     sArtid = liArtikel.ToList()[0].Artid;
                 else
                 {
-                    var oArtikel1 = fSearchArtikel.OpenArtikelSearch(sScan);
-                    if (oArtikel1 != null)
-                        sArtid = oArtikel1.Artid;
+                    var oSelectedArtikel = fSearchArtikel.OpenArtikelSearch(sScan);
+                    if (oSelectedArtikel != null)
+                        sArtid = oSelectedArtikel.Artid;
                 }
 
                 if (!string.IsNullOrEmpty(sArtid))

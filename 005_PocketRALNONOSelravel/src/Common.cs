@@ -82,8 +82,6 @@ namespace Pocket.RALNONO.Selravel {
         public static string GetErrorFromServiceResult(IServiceResult inResult, string sLanguage)
         {
             IErrormessage message;
-            IErrormessage[] errorMessage;
-            Func<IErrormessage, bool> predicate = null;
             // An exception message wins over any error messages.
             if (!string.IsNullOrEmpty(inResult.Exceptionmessage))
             {
@@ -91,14 +89,9 @@ namespace Pocket.RALNONO.Selravel {
             }
             if (inResult.ErrorMessage != null)
             {
-                errorMessage = inResult.ErrorMessage;
-                if (predicate == null)
-                {
-                    predicate = q => q.Language == sLanguage;
-                }
                 // The message in the requested language is preferred. If there is none, the first
                 // message is used. If the list is empty or null, the result is "Internal error".
-                message = errorMessage.FirstOrDefault<IErrormessage>(predicate);
+                message = inResult.ErrorMessage.FirstOrDefault<IErrormessage>(q => q.Language == sLanguage);
                 if (message == null)
                 {
                     message = inResult.ErrorMessage.FirstOrDefault<IErrormessage>();
@@ -116,12 +109,12 @@ namespace Pocket.RALNONO.Selravel {
         /// </summary>
         public static int GetMaxdezimalstellen(int iDezimalstellen, int iDezimalstellenDefault)
         {
-            int num = iDezimalstellenDefault;
-            if (num < iDezimalstellen)
+            int iMaxdezimalstellen = iDezimalstellenDefault;
+            if (iMaxdezimalstellen < iDezimalstellen)
             {
-                num = iDezimalstellen;
+                iMaxdezimalstellen = iDezimalstellen;
             }
-            return num;
+            return iMaxdezimalstellen;
         }
 
         public static string ConvertTo(double inValue, int iDezimalstellen)
@@ -148,7 +141,7 @@ namespace Pocket.RALNONO.Selravel {
             {
                 inDezimaltrennzeichen = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             }
-            double num = 0.0;
+            double fWert = 0.0;
             if (!string.IsNullOrEmpty(inValue))
             {
                 try
@@ -156,13 +149,13 @@ namespace Pocket.RALNONO.Selravel {
                     inValue = inValue.Trim().Replace(inDezimaltrennzeichen, System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
                     // Any parse failure leaves the result at 0.0. So null, empty and unparsable
                     // input all return 0.
-                    num = Math.Round(Convert.ToDouble(inValue), iDezimalstellen);
+                    fWert = Math.Round(Convert.ToDouble(inValue), iDezimalstellen);
                 }
                 catch
                 {
                 }
             }
-            return num;
+            return fWert;
         }
 
         public static void initMC550KeyNumberMapping()
@@ -300,12 +293,12 @@ namespace Pocket.RALNONO.Selravel {
         }
 
         public static T LoadSettings<T>(string name) where T: CommonSetting, new() {
-            T local = new T();
+            T oSetting = new T();
             // CurrentSetting is assigned before Load runs, so it already refers to this object
             // while loading.
-            CurrentSetting = local;
-            local.Load(name);
-            return local;
+            CurrentSetting = oSetting;
+            oSetting.Load(name);
+            return oSetting;
         }
 
         public static void SetFormSize(this Form inSender)

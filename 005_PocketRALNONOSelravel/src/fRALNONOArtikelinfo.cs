@@ -219,16 +219,16 @@ namespace Pocket.RALNONO.Selravel
 			Grid.DataSource = null;
 			if (bestaende != null)
 			{
-				var newArray = bestaende.ToList();
+				var liBestaende = bestaende.ToList();
 				// Without negatives only positive stock stays. With them, zero is still removed
 				// below.
 				if (!negativeBeruecksichtigen)
-					newArray = newArray.Where(q => q.Bestand > 0).ToList();
+					liBestaende = liBestaende.Where(q => q.Bestand > 0).ToList();
 				if (!gesperrteStellplatzeBeruecksichtigen)
-					newArray = newArray.Where(q => (q.Stellplatz == null) || (q.Stellplatz.Status == Stellplatzstatus.Verfuegbar)).ToList();
-				newArray =
-					newArray.Where(q => q.Bestand != 0).OrderByDescending(q => q.Eingangsdatum.HasValue).ThenBy(q => q.Eingangsdatum).ThenBy(q => q.DepotKode).ToList();
-				var query = newArray.Select(q => new
+					liBestaende = liBestaende.Where(q => (q.Stellplatz == null) || (q.Stellplatz.Status == Stellplatzstatus.Verfuegbar)).ToList();
+				liBestaende =
+					liBestaende.Where(q => q.Bestand != 0).OrderByDescending(q => q.Eingangsdatum.HasValue).ThenBy(q => q.Eingangsdatum).ThenBy(q => q.DepotKode).ToList();
+				var query = liBestaende.Select(q => new
 				{
 					StellplatzKode = q.Stellplatz != null ? string.Format("{0}-{1}", q.DepotKode, q.Stellplatz.Stplkode) : q.DepotKode,
 					SNSeriennummer = q.SNSeriennummer != null ? q.SNSeriennummer : "",

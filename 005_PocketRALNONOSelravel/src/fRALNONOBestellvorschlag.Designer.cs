@@ -187,7 +187,7 @@ namespace Pocket.RALNONO.Selravel
             this.Name = "fRALNONOBestellvorschlag";
             this.Text = "Bestellvorschlag";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.fConfig_Load);
+            this.Load += new System.EventHandler(this.fRALNONOBestellvorschlag_Load);
             this.ResumeLayout(false);
 
         }

@@ -17,7 +17,7 @@ namespace Pocket.RALNONO.Selravel
             this.sprID = "DE";
         }
 
-        private void fConfig_Load(object sender, System.EventArgs e)
+        private void fRALNONOBestellvorschlag_Load(object sender, System.EventArgs e)
         {
             RALNONOText ralnonoText = new RALNONOText();
             // The texts must be loaded for the language before the static text properties below

@@ -332,10 +332,10 @@ namespace Pocket.RALNONO.Selravel
                 edDepot.SelectedIndex = edDepot.Items.Count > 0 ? 0 : -1;
                 if (oDepot != null)
                 {
-                    var items = edDepot.Items.IndexOf(oDepot.Depotkode.Trim());
-                    if (items > -1)
+                    var iIndex = edDepot.Items.IndexOf(oDepot.Depotkode.Trim());
+                    if (iIndex > -1)
                     {
-                        edDepot.SelectedIndex = items;
+                        edDepot.SelectedIndex = iIndex;
                     }
                 }
                 DepotChanged();

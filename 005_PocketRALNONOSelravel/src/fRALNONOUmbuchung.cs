@@ -579,10 +579,7 @@ namespace Pocket.RALNONO.Selravel
         /// </summary>
         private double GetMenge()
         {
-            string MengeText = edMenge.Text;
-            double Menge = Common.ConvertToMitTrenner(MengeText, 3, Common.CurrentSetting.Dezimaltrennzeichen);
-
-            return Menge;
+            return Common.ConvertToMitTrenner(edMenge.Text, 3, Common.CurrentSetting.Dezimaltrennzeichen);
         }
 
         private void btAbbrechen_Click(object sender, EventArgs e)

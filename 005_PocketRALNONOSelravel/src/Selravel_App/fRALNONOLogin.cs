@@ -91,7 +91,7 @@ namespace Pocket.RALNONO.Selravel.Selravel_App
 
         private void btBeenden_Click(object sender, EventArgs e)
         {
-            // "Ende" ends the program at once, as PocketGalteTo's own login does.
+            // "Ende" ends the program at once.
             System.Diagnostics.Process.GetCurrentProcess().Kill();
         }
 
