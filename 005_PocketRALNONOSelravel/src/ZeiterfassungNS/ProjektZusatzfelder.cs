@@ -14,10 +14,6 @@ namespace Pocket.RALNONO.Selravel.ZeiterfassungNS
         /// </summary>
         private string prjidField;
 
-        /// <summary>
-        /// This member has no remarks tag like its neighbours, but it serializes the same way, as a
-        /// nullable string element.
-        /// </summary>
         private string zeichenField;
         
         private string zusfelddeffeldfieldspecField;

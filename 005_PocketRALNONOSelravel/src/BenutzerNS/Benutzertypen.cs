@@ -16,8 +16,8 @@ namespace Pocket.RALNONO.Selravel.BenutzerNS {
         private string benkodeField;
 
         /// <summary>
-        /// A zero here is still sent when MaxLoginAttemptsSpecified is false; XmlSerializer only
-        /// writes this element when the Specified flag is true.
+        /// Sent only while MaxLoginAttemptsSpecified is true; with the flag false XmlSerializer
+        /// leaves the element out, whatever the value.
         /// </summary>
         private int maxLoginAttemptsField;
 
