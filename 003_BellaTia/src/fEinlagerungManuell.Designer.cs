@@ -29,7 +29,7 @@ namespace BellaTia
         private void InitializeComponent()
         {
             this.btBeenden = new System.Windows.Forms.Button();
-            this.laChargenr = new System.Windows.Forms.Label();
+            this.laArtikel = new System.Windows.Forms.Label();
             this.btEinlagern = new System.Windows.Forms.Button();
             this.laInfo = new System.Windows.Forms.TextBox();
             this.edPalette = new System.Windows.Forms.TextBox();
@@ -50,12 +50,12 @@ namespace BellaTia
             this.btBeenden.Text = "Beenden";
             this.btBeenden.Click += new System.EventHandler(this.btBeenden_Click);
             // 
-            // laChargenr
+            // laArtikel
             // 
-            this.laChargenr.Location = new System.Drawing.Point(3, 32);
-            this.laChargenr.Name = "laChargenr";
-            this.laChargenr.Size = new System.Drawing.Size(73, 18);
-            this.laChargenr.Text = "Artikel";
+            this.laArtikel.Location = new System.Drawing.Point(3, 32);
+            this.laArtikel.Name = "laArtikel";
+            this.laArtikel.Size = new System.Drawing.Size(73, 18);
+            this.laArtikel.Text = "Artikel";
             // 
             // btEinlagern
             // 
@@ -144,7 +144,7 @@ namespace BellaTia
             this.Controls.Add(this.laPalette);
             this.Controls.Add(this.laInfo);
             this.Controls.Add(this.btEinlagern);
-            this.Controls.Add(this.laChargenr);
+            this.Controls.Add(this.laArtikel);
             this.Controls.Add(this.btBeenden);
             this.Name = "fEinlagerungManuell";
             this.Text = "Einlagerung Manuell";
@@ -157,7 +157,7 @@ namespace BellaTia
         #endregion
 
         private System.Windows.Forms.Button btBeenden;
-        private System.Windows.Forms.Label laChargenr;
+        private System.Windows.Forms.Label laArtikel;
         private System.Windows.Forms.Button btEinlagern;
         private System.Windows.Forms.TextBox laInfo;
         private System.Windows.Forms.TextBox edPalette;

@@ -33,8 +33,8 @@ namespace BellaTia
             RendabexNS.Radixeinstellung einstellung = null;
             // A failed lookup or missing setting leaves stplIDManuell as "", so the form still
             // opens.
-            RendabexNS.ServiceResult bk = RendabexNS.RendabexProxy.Try(q => q.GetWebconfigEinstellung("StplidManuell", out einstellung));
-            if (bk.ResultOK && einstellung != null)
+            RendabexNS.ServiceResult oServiceResult = RendabexNS.RendabexProxy.Try(q => q.GetWebconfigEinstellung("StplidManuell", out einstellung));
+            if (oServiceResult.ResultOK && einstellung != null)
             {
                 this.stplIDManuell = einstellung.Value;
             }
@@ -42,7 +42,7 @@ namespace BellaTia
             this.liArtikelpalettentyp = null;
             // On failure liArtikelpalettentyp may stay null; InitForm then leaves the combo empty
             // and booking is blocked because no article can be selected.
-            bk = RendabexNS.RendabexProxy.Try(q => q.GetArtikelpalettentypen(out this.liArtikelpalettentyp));
+            oServiceResult = RendabexNS.RendabexProxy.Try(q => q.GetArtikelpalettentypen(out this.liArtikelpalettentyp));
 
             Cursor.Current = Cursors.Default;
             this.InitForm();
@@ -153,13 +153,13 @@ namespace BellaTia
             }
 
             Cursor.Current = Cursors.WaitCursor;
-            RendabexNS.ServiceResult bk = RendabexNS.RendabexProxy.Try(q => q.EinlagerungManuell(this.oPaletteHelper.oPalette.Snid, artid, this.edBeschreibung.Text));
+            RendabexNS.ServiceResult oServiceResult = RendabexNS.RendabexProxy.Try(q => q.EinlagerungManuell(this.oPaletteHelper.oPalette.Snid, artid, this.edBeschreibung.Text));
             Cursor.Current = Cursors.Default;
             // On failure the inputs are kept so the user can retry; on success InitForm clears
             // them for the next pallet.
-            if (!bk.ResultOK)
+            if (!oServiceResult.ResultOK)
             {
-                this.laInfo.Text = Common.GetErrorFromServiceResult(bk, BellaTiaTechnik.Settings.Language);
+                this.laInfo.Text = Common.GetErrorFromServiceResult(oServiceResult, BellaTiaTechnik.Settings.Language);
                 return;
             }
             this.InitForm();

@@ -320,7 +320,7 @@ namespace BellaTia
                 // Mengenumrechnung, da Artikelmasseinheiten evtl.
                 Artikelmasseinheiten artikelmasseinheit = null;
                 Cursor.Current = Cursors.WaitCursor;
-                ServiceResult oServiceResult2 = RendabexProxy.Try(q => q.GetArtikelvkmasseinheit(oChargeHelper.oCharge.Artikel.Artid, out artikelmasseinheit));
+                ServiceResult oServiceResultMasseinheit = RendabexProxy.Try(q => q.GetArtikelvkmasseinheit(oChargeHelper.oCharge.Artikel.Artid, out artikelmasseinheit));
                 Cursor.Current = Cursors.Default;
                 if (artikelmasseinheit != null && artikelmasseinheit.Artmassumrechnung != 0)
                 {

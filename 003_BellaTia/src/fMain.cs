@@ -71,10 +71,10 @@ namespace BellaTia
 
     private void InitTexte()
     {
-      BellaTiaTechnikText rendabexTextank = new BellaTiaTechnikText();
+      BellaTiaTechnikText oBellaTiaTechnikText = new BellaTiaTechnikText();
       // The texts are loaded for the configured language before they are assigned to the controls
       // below.
-      rendabexTextank.Initializiation(BellaTiaTechnik.Settings.Language);
+      oBellaTiaTechnikText.Initializiation(BellaTiaTechnik.Settings.Language);
 
       this.Text = RALNONOText.Menu;
       btAuslagernPicking.Text = BellaTiaTechnikText.AuslagernPicking;
