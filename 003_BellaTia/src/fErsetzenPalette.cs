@@ -26,7 +26,7 @@ namespace BellaTia
     public fErsetzenPalette()
     {
       this.InitializeComponent();
-      Common.SetFormSize((Form) this);
+      Common.SetFormSize(this);
     }
 
     private void fErsetzenPalette_Load(object sender, EventArgs e)
@@ -111,12 +111,12 @@ namespace BellaTia
       Cursor.Current = Cursors.WaitCursor;
       // The wait cursor is set by hand because the service call blocks the UI thread until it
       // returns.
-      RendabexNS.ServiceResult serviceResult = RendabexNS.RendabexProxy.Try((Func<RendabexNS.RendabexService, RendabexNS.ServiceResult>) (q => q.ErsetzenPalette(this.edPalette.Text, this.edPaletteNeu.Text)));
+      RendabexNS.ServiceResult serviceResult = RendabexNS.RendabexProxy.Try(q => q.ErsetzenPalette(this.edPalette.Text, this.edPaletteNeu.Text));
       Cursor.Current = Cursors.Default;
       if (serviceResult.ResultOK)
         MessageBox.Show(BellaTiaTechnikText.PaletteErsetzt);
       else
-        MessageBox.Show(Common.GetErrorFromServiceResult((IServiceResult) serviceResult, BellaTiaTechnik.Settings.Language));
+        MessageBox.Show(Common.GetErrorFromServiceResult(serviceResult, BellaTiaTechnik.Settings.Language));
       // Both fields are cleared after success or failure, so every swap starts from a fresh scan
       // of the old pallet.
       this.InitForm();
@@ -200,13 +200,13 @@ namespace BellaTia
       this.AutoScroll = true;
       this.ClientSize = new Size(638, 455);
       this.ControlBox = false;
-      this.Controls.Add((Control) this.edPaletteNeu);
-      this.Controls.Add((Control) this.laNeuePalette);
-      this.Controls.Add((Control) this.edPalette);
-      this.Controls.Add((Control) this.laPalette);
-      this.Controls.Add((Control) this.laInfo);
-      this.Controls.Add((Control) this.btErsetzen);
-      this.Controls.Add((Control) this.btBeenden);
+      this.Controls.Add(this.edPaletteNeu);
+      this.Controls.Add(this.laNeuePalette);
+      this.Controls.Add(this.edPalette);
+      this.Controls.Add(this.laPalette);
+      this.Controls.Add(this.laInfo);
+      this.Controls.Add(this.btErsetzen);
+      this.Controls.Add(this.btBeenden);
       this.Name = "fErsetzenPalette";
       this.Text = "Ersetzen Palette";
       this.WindowState = FormWindowState.Maximized;

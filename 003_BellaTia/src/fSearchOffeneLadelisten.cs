@@ -42,7 +42,7 @@ namespace BellaTia
     public fSearchOffeneLadelisten()
     {
       this.InitializeComponent();
-      Common.SetFormSize((Form) this);
+      Common.SetFormSize(this);
     }
 
     private void fSearchOffeneLadelisten_Load(object sender, EventArgs e)
@@ -53,14 +53,14 @@ namespace BellaTia
       this.btZurueck.Text = BellaTiaTechnikText.Zurueck;
       // Clears the list and the grid first, so nothing from an earlier load is shown while the
       // service is called.
-      this.liVkLadelisten = (VkLadeliste[]) null;
-      this.Grid.DataSource = (object) null;
+      this.liVkLadelisten = null;
+      this.Grid.DataSource = null;
       Cursor.Current = Cursors.WaitCursor;
-      ServiceResult serviceResult = VerkaufProxy.Try((Func<Verkauf, ServiceResult>) (q => q.GetOffeneLadelisten(out this.liVkLadelisten)));
+      ServiceResult serviceResult = VerkaufProxy.Try(q => q.GetOffeneLadelisten(out this.liVkLadelisten));
       Cursor.Current = Cursors.Default;
       if (!serviceResult.ResultOK)
       {
-        MessageBox.Show(Common.GetErrorFromServiceResult((IServiceResult) serviceResult, BellaTiaTechnik.Settings.Language));
+        MessageBox.Show(Common.GetErrorFromServiceResult(serviceResult, BellaTiaTechnik.Settings.Language));
         // On a service error, the form closes from inside Load, and the caller gets null.
         this.Close();
       }
@@ -68,12 +68,12 @@ namespace BellaTia
       {
         // Sorts newest first by Datum. Grid rows follow this array order, so CurrentRowIndex
         // indexes the array directly.
-        this.liVkLadelisten = (this.liVkLadelisten ?? new VkLadeliste[0]).OrderByDescending<VkLadeliste, DateTime>((Func<VkLadeliste, DateTime>) (q => q.Datum)).ToArray<VkLadeliste>();
+        this.liVkLadelisten = (this.liVkLadelisten ?? new VkLadeliste[0]).OrderByDescending(q => q.Datum).ToArray();
         this.Grid.TableStyles[0].MappingName = this.liVkLadelisten.GetType().Name;
-        if (this.liVkLadelisten == null || !((IEnumerable<VkLadeliste>) this.liVkLadelisten).Any<VkLadeliste>())
+        if (this.liVkLadelisten == null || !this.liVkLadelisten.Any())
           return;
         // An empty result leaves the grid unbound, so no rows are shown.
-        this.Grid.DataSource = (object) this.liVkLadelisten;
+        this.Grid.DataSource = this.liVkLadelisten;
         // A DataGrid applies a table style only when its MappingName equals the bound list's type
         // name, for example "VkLadeliste[]". Without this, the Vklfskey column style would not be
         // used.
@@ -83,7 +83,7 @@ namespace BellaTia
 
     private void btZurueck_Click(object sender, EventArgs e)
     {
-      this.oVkLadeliste = (VkLadeliste) null;
+      this.oVkLadeliste = null;
       // Setting DialogResult closes the modal dialog and ends ShowDialog.
       this.DialogResult = DialogResult.Cancel;
     }
@@ -91,10 +91,10 @@ namespace BellaTia
     private void btAuswahl_Click(object sender, EventArgs e)
     {
       // The dialog closes only when a list was actually taken. Otherwise it stays open.
-      if (((IEnumerable<VkLadeliste>) this.liVkLadelisten.ToList<VkLadeliste>()).Any<VkLadeliste>())
+      if (this.liVkLadelisten.ToList().Any())
         this.oVkLadeliste = this.liVkLadelisten[this.Grid.CurrentRowIndex];
       else
-        this.oVkLadeliste = (VkLadeliste) null;
+        this.oVkLadeliste = null;
       if (this.oVkLadeliste == null)
         return;
       this.DialogResult = DialogResult.OK;
@@ -102,10 +102,10 @@ namespace BellaTia
 
     private void Grid_DoubleClick(object sender, EventArgs e)
     {
-      if (((IEnumerable<VkLadeliste>) this.liVkLadelisten.ToList<VkLadeliste>()).Any<VkLadeliste>())
+      if (this.liVkLadelisten.ToList().Any())
         this.oVkLadeliste = this.liVkLadelisten[this.Grid.CurrentRowIndex];
       else
-        this.oVkLadeliste = (VkLadeliste) null;
+        this.oVkLadeliste = null;
       if (this.oVkLadeliste == null)
         return;
       this.DialogResult = DialogResult.OK;
@@ -155,9 +155,9 @@ namespace BellaTia
       this.Grid.TabIndex = 10;
       this.Grid.TableStyles.Add(this.dataGridTableStyle1);
       this.Grid.DoubleClick += new EventHandler(this.Grid_DoubleClick);
-      this.dataGridTableStyle1.GridColumnStyles.Add((DataGridColumnStyle) this.colVkLfsKey);
+      this.dataGridTableStyle1.GridColumnStyles.Add(this.colVkLfsKey);
       this.colVkLfsKey.Format = "";
-      this.colVkLfsKey.FormatInfo = (IFormatProvider) null;
+      this.colVkLfsKey.FormatInfo = null;
       this.colVkLfsKey.HeaderText = "Key";
       this.colVkLfsKey.MappingName = "Vklfskey";
       this.colVkLfsKey.Width = 200;
@@ -200,9 +200,9 @@ namespace BellaTia
       this.AutoScroll = true;
       this.ClientSize = new Size(638, 455);
       this.ControlBox = false;
-      this.Controls.Add((Control) this.Grid);
-      this.Controls.Add((Control) this.btAuswahl);
-      this.Controls.Add((Control) this.btZurueck);
+      this.Controls.Add(this.Grid);
+      this.Controls.Add(this.btAuswahl);
+      this.Controls.Add(this.btZurueck);
       this.ForeColor = SystemColors.WindowText;
       this.Name = "fSearchOffeneLadelisten";
       this.Text = "Offene Ladelisten";
