@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>005's own dialogs and scan helpers, through the real forms against the stand-in.</summary>
+    /// <summary>Pocket.RALNONO.Selravel's own dialogs and scan helpers, through the real forms against the stand-in.</summary>
     public class LibraryDialogTests : IClassFixture<StandIn>
     {
         readonly StandIn oStandIn;

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The jobs of 001: the XML settings file beside the program.</summary>
+    /// <summary>The jobs of RALNONO: the XML settings file beside the program.</summary>
     public class SettingsTests
     {
         class ProbeSettings : BaseSettings
